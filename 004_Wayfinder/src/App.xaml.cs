@@ -12,7 +12,6 @@ using Wayfinder.Views;
 using System.Threading.Tasks;
 using Rg.Plugins.Popup.Services;
 using Wayfinder.Views.Web;
-using Wayfinder.Cache;
 using Newtonsoft.Json;
 using Wayfinder.Views.PopUps;
 using Application = Xamarin.Forms.Application;
@@ -68,7 +67,7 @@ namespace Wayfinder
             // awaited work off the UI synchronization context, so Wait does not deadlock waiting
             // on the UI thread.
             Task.Run(async () => { await UpdateFacilityTable(); }).Wait();
-            MainPage = new HomeWeb();
+            MainPage = MyMainPage = new MainPage();
 
         }
         public async void CheckLocationPermissions()
@@ -92,6 +91,8 @@ namespace Wayfinder
         {
             MainThread.BeginInvokeOnMainThread(() =>
             {
+                FacilityPreference = facility.Name;
+                Application.Current.Properties["SelectedFacilityId"] = facility.FacilityId;
             });
 
         }
@@ -102,6 +103,18 @@ namespace Wayfinder
 
         private static async Task UpdateFacilityTable()
         {
+            try
+            {
+                var facilities = JsonConvert.DeserializeObject<List<Facility>>(await HttpClientService.GetFacilitiesAsync());
+                if (facilities != null)
+                {
+                    Facilities = facilities;
+                }
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine("***EXCEPTION: " + ex);
+            }
         }
 
         public static async Task RequestRating()

@@ -1,3 +1,5 @@
+using UniversalBeacon.Library.Core.Entities;
+
 namespace Wayfinder.Models
 {
     public class QRLocationModel
@@ -14,6 +16,14 @@ namespace Wayfinder.Models
         this.Latitude = latitude;
         this.Longitude = longitude;
         this.Floor = floor;
+      }
+
+      /// <summary>
+      /// The start point as a map location.
+      /// </summary>
+      public Location ToLocation()
+      {
+        return new Location { Latitude = Latitude, Longitude = Longitude, Floor = Floor };
       }
     }
 }

@@ -26,6 +26,11 @@ namespace Wayfinder.Services
         public static HttpClient HttpClientKontakt { get; set; }
 
         /// <summary>
+        /// The address of the hospital's mobile API; a run may point it at another server.
+        /// </summary>
+        public static string BaseAddress { get; set; } = "https://mobile.hospital.example/Wayfinder/";
+
+        /// <summary>
         /// Returns the body whatever the status code.
         /// </summary>
         public static async Task<string> Get(string url)
@@ -87,7 +92,7 @@ namespace Wayfinder.Services
 
         public static async Task<string> GetFacilitiesAsync()
         {
-            var client = new RestClient(@"https://mobile.hospital.example/Wayfinder/GetFacilities");
+            var client = new RestClient(BaseAddress + "GetFacilities");
             // A timeout of -1 means the request never times out.
             client.Timeout = -1;
             var request = new RestRequest(Method.GET);
@@ -100,7 +105,7 @@ namespace Wayfinder.Services
 
         public static async Task<string> GetMobileNewsAsync()
         {
-            var client = new RestClient("https://mobile.hospital.example/Wayfinder/GetMobileNews");
+            var client = new RestClient(BaseAddress + "GetMobileNews");
             client.Timeout = -1;
             var request = new RestRequest(Method.GET);
             request.AddHeader("Client-ID", "YOUR_CLIENT_ID");
@@ -137,7 +142,7 @@ namespace Wayfinder.Services
 
             // The returned bool is discarded.
             var result = await HttpClientService.PostAsync<QRTrackingModel, bool>(
-               "https://mobile.hospital.example/Wayfinder/AddQRTrackingData", dataToPost, "application/json"
+               BaseAddress + "AddQRTrackingData", dataToPost, "application/json"
            );
         }
     }

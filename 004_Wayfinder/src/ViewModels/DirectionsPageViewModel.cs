@@ -25,7 +25,7 @@ namespace Wayfinder.ViewModels
 
         public ICommand GetDirectionsCommand { get; }
 
-        public Map Map { get; set; }
+        public Xamarin.Forms.Maps.Map Map { get; set; }
 
         private string _screenWidth;
         public string ScreenWidth

@@ -18,8 +18,8 @@ namespace Wayfinder.Views
         private static IMapUIService _mapUiService;
         private static bool _sentToHomePage;
 
-        public static ToolbarItem RenderButton;
-        public static ToolbarItem Item;
+        public static ToolbarItem RenderButton = new ToolbarItem { Text = "NEXT", ClassId = "RenderNextLegButton" };
+        public static ToolbarItem Item = new ToolbarItem { Text = "EXIT", ClassId = "NavigationExitButton" };
 
         public static GoogleMapsPage PageInstance { get; set; }
 
@@ -71,7 +71,7 @@ namespace Wayfinder.Views
         {
             try
             {
-                if (Device.RuntimePlatform == Device.Android)
+                if (Xamarin.Forms.Device.RuntimePlatform == Xamarin.Forms.Device.Android)
                 {
                     await CheckAndRequestLocationPermission();
                 }
@@ -101,7 +101,7 @@ namespace Wayfinder.Views
                 return;
             }
 
-            if (Device.RuntimePlatform == Device.Android)
+            if (Xamarin.Forms.Device.RuntimePlatform == Xamarin.Forms.Device.Android)
             {
                 bool havePermission = App.GiveLocationPermissions;
             }
@@ -193,7 +193,7 @@ namespace Wayfinder.Views
             try
             {
                 // On Android the exit item shows the text "EXIT" in place of an icon.
-                if (Device.RuntimePlatform == Device.Android)
+                if (Xamarin.Forms.Device.RuntimePlatform == Xamarin.Forms.Device.Android)
                 {
                     Item.IconImageSource = null;
                     Item.Text = "EXIT";
@@ -256,6 +256,14 @@ namespace Wayfinder.Views
 
         public void OnRenderClicked(object sender, EventArgs e)
         {
+            try
+            {
+                _mapUiService.RenderNextLegOfRouteButtonClick(App.QRLocationModel.ToLocation(), true);
+            }
+            catch(Exception ex)
+            {
+                Console.WriteLine("***EXCEPTION: " + ex);
+            }
         }
 
         public static void RemoveRenderButton()

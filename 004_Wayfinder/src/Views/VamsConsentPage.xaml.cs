@@ -7,11 +7,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace Wayfinder.Views {
-    [global::Xamarin.Forms.Xaml.XamlFilePathAttribute("Views\\VamsConsentPage.xaml")]
     public partial class VamsConsentPage : global::Xamarin.Forms.ContentPage {
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
-        public global::Xamarin.Forms.Button ReloadButton;
 
        
         /// <summary>
@@ -84,11 +80,6 @@ namespace Wayfinder.Views {
             }
             await Browser.OpenAsync("https://portal.health.example/CovidVamsConsent/", BrowserLaunchMode.SystemPreferred);
             BrowserDidAppear = true;
-        }
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
-        private void InitializeComponent() {
-            global::Xamarin.Forms.Xaml.Extensions.LoadFromXaml(this, typeof(global::Wayfinder.Views.VamsConsentPage));
-            this.ReloadButton = global::Xamarin.Forms.NameScopeExtensions.FindByName<global::Xamarin.Forms.Button>(this, "ReloadButton");
         }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Threading.Tasks;
 
-using Rg.Plugins.Popup.Extensions;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
 using Wayfinder.Device;

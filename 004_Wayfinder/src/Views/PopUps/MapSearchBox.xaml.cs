@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Rg.Plugins.Popup.Extensions;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
 using Wayfinder.ViewModels;
@@ -11,9 +10,6 @@ using Xamarin.Forms;
 using Wayfinder.Interfaces;
 using Wayfinder.Services;
 using Wayfinder.EventHandlers;
-using Wayfinder.Controls.Map;
-using Wayfinder.ViewModels.Requests;
-using FontAwesome;
 using Wayfinder.Device;
 using Xamarin.Forms.Xaml;
 
@@ -64,6 +60,27 @@ namespace Wayfinder.Views.PopUps
 
 
         #endregion
+
+        public MapSearchBox()
+        {
+            InitializeComponent();
+            SetupDisplayProperties();
+            SetFooterImage();
+            MySearchResults.ItemTemplate = CreateSearchResultTemplate();
+
+            if (_mapUIService == null)
+                _mapUIService = DependencyService.Get<IMapUIService>();
+            _mapUIService.SearchResultsReceived += MapUIService_SearchResultsReceived;
+        }
+
+        /// <summary>
+        /// Searches near the start point, on its floor.
+        /// </summary>
+        private void SearchEntry_Completed(object sender, EventArgs e)
+        {
+            var start = App.QRLocationModel;
+            _mapUIService.SearchLocations(SearchEntry.Text, start.ToLocation(), start.Floor);
+        }
 
         /// <summary>
         /// when the section label is tapped then pop the page from the stack
@@ -130,6 +147,7 @@ namespace Wayfinder.Views.PopUps
            
             // Only the first selected item is used; an empty selection would throw here.
             App.NavigatingToBuildingName = ((SearchResult)e.CurrentSelection[0]).Building;
+            _mapUIService.CreateRoute(App.QRLocationModel.ToLocation(), ((SearchResult)e.CurrentSelection[0]).Location);
 
             // The results list is cleared only when popups were actually closed, so it can be
             // refilled on the next search.

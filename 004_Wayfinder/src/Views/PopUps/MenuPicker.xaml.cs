@@ -1,5 +1,4 @@
 using Rg.Plugins.Popup.Animations;
-using Rg.Plugins.Popup.Converters.TypeConverters;
 using Rg.Plugins.Popup.Enums;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;

@@ -11,7 +11,6 @@ using ZXing;
 using ZXing.Net.Mobile.Forms;
 using System.Threading.Tasks;
 using System.Text.RegularExpressions;
-using UniversalBeacon.Library.Core.Interfaces;
 using Wayfinder.Models;
 using System.Collections.Generic;
 using Wayfinder.ViewModels;

@@ -2,8 +2,6 @@ using System;
 using System.Data.SqlTypes;
 using System.Net.Http;
 using Rg.Plugins.Popup.Services;
-using Wayfinder.Constants;
-using Wayfinder.DB;
 using Wayfinder.Models;
 using Wayfinder.Services;
 using Xamarin.Essentials;

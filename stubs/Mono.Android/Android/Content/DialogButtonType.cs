@@ -1,0 +1,22 @@
+// Stand-in for Android.Content.DialogButtonType and DialogClickEventArgs: the which-button values of Android dialogs.
+using System;
+
+namespace Android.Content
+{
+    public enum DialogButtonType
+    {
+        Neutral = -3,
+        Negative = -2,
+        Positive = -1
+    }
+
+    public class DialogClickEventArgs : EventArgs
+    {
+        public DialogClickEventArgs(int which)
+        {
+            Which = which;
+        }
+
+        public int Which { get; }
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for Google Play Services' Android.Gms.Maps.Model.LatLng: a plain coordinate; no JVM behind it.
+using Android.Runtime;
+
+namespace Android.Gms.Maps.Model
+{
+    [Register("com/google/android/gms/maps/model/LatLng", DoNotGenerateAcw = true)]
+    public sealed class LatLng : Java.Lang.Object
+    {
+        public LatLng(double latitude, double longitude)
+        {
+            Latitude = latitude;
+            Longitude = longitude;
+        }
+
+        public double Latitude { get; }
+
+        public double Longitude { get; }
+    }
+}

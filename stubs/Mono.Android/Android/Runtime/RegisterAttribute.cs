@@ -1,0 +1,30 @@
+// Stand-in for Mono.Android's Android.Runtime.RegisterAttribute: names the Java peer; no JVM behind it.
+using System;
+
+namespace Android.Runtime
+{
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Struct | AttributeTargets.Enum | AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false)]
+    public sealed class RegisterAttribute : Attribute
+    {
+        public RegisterAttribute(string name)
+        {
+            Name = name;
+        }
+
+        public RegisterAttribute(string name, string signature, string connector) : this(name)
+        {
+            Signature = signature;
+            Connector = connector;
+        }
+
+        public string Name { get; set; }
+
+        public string Signature { get; set; }
+
+        public string Connector { get; set; }
+
+        public bool DoNotGenerateAcw { get; set; }
+
+        public int ApiSince { get; set; }
+    }
+}

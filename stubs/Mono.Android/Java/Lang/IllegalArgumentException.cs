@@ -1,0 +1,22 @@
+// Stand-in for Mono.Android's Java.Lang.IllegalArgumentException: no JVM behind it.
+using System;
+using Android.Runtime;
+
+namespace Java.Lang
+{
+    [Register("java/lang/IllegalArgumentException", DoNotGenerateAcw = true)]
+    public partial class IllegalArgumentException : RuntimeException
+    {
+        public IllegalArgumentException()
+        {
+        }
+
+        public IllegalArgumentException(string message) : base(message)
+        {
+        }
+
+        public IllegalArgumentException(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer)
+        {
+        }
+    }
+}

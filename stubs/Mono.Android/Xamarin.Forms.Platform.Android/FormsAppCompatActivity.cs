@@ -1,0 +1,73 @@
+// Stand-in for the Xamarin.Forms Android platform's activity: it starts the app and renders the
+// current page with the renderers exported for its elements.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using Android.Content;
+
+namespace Xamarin.Forms.Platform.Android
+{
+    public class FormsAppCompatActivity : global::Android.App.Activity
+    {
+        private static readonly ConditionalWeakTable<Element, IVisualElementRenderer> Renderers = new ConditionalWeakTable<Element, IVisualElementRenderer>();
+
+        protected void LoadApplication(Application application)
+        {
+            application.SendStart();
+            if (application.MainPage is Shell shell)
+            {
+                shell.Navigated += (sender, e) => Render(shell.CurrentPage);
+                Render(shell.CurrentPage);
+            }
+            else
+            {
+                Render(application.MainPage);
+            }
+        }
+
+        /// <summary>
+        /// Creates, once per element, the renderer exported for the element's type or its nearest
+        /// base type, for the page and everything it holds.
+        /// </summary>
+        private void Render(Element element)
+        {
+            if (element == null)
+            {
+                return;
+            }
+
+            var rendererType = FindRendererType(element.GetType());
+            if (rendererType != null && !Renderers.TryGetValue(element, out _))
+            {
+                var renderer = (IVisualElementRenderer)(rendererType.GetConstructor(new[] { typeof(Context) }) != null
+                    ? Activator.CreateInstance(rendererType, this)
+                    : Activator.CreateInstance(rendererType));
+                Renderers.Add(element, renderer);
+                renderer.SetElement((VisualElement)element);
+            }
+
+            foreach (var child in ((IElementController)element).LogicalChildren.ToList())
+            {
+                Render(child);
+            }
+        }
+
+        private static Type FindRendererType(Type elementType)
+        {
+            var exported = AppDomain.CurrentDomain.GetAssemblies()
+                .SelectMany(a => a.GetCustomAttributes(typeof(ExportRendererAttribute), false).Cast<ExportRendererAttribute>())
+                .ToList();
+            for (var type = elementType; type != null; type = type.BaseType)
+            {
+                var match = exported.FirstOrDefault(a => a.Handler == type);
+                if (match != null)
+                {
+                    return match.Target;
+                }
+            }
+
+            return null;
+        }
+    }
+}

@@ -1,0 +1,44 @@
+// Stand-in phone implementation of Xamarin.Essentials Browser: records what is opened.
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+
+namespace Xamarin.Essentials
+{
+    public enum BrowserLaunchMode
+    {
+        SystemPreferred = 0,
+        External = 1
+    }
+
+    public static class Browser
+    {
+        static readonly List<string> openedUris = new List<string>();
+        static readonly List<BrowserLaunchMode> launchModes = new List<BrowserLaunchMode>();
+
+        // Stand-in extra: every URI opened, in order, as the app passed it.
+        public static IReadOnlyList<string> OpenedUris { get; } = openedUris.AsReadOnly();
+
+        // Stand-in extra: the launch mode of each entry of OpenedUris, same index.
+        public static IReadOnlyList<BrowserLaunchMode> LaunchModes { get; } = launchModes.AsReadOnly();
+
+        public static Task OpenAsync(string uri) => OpenAsync(uri, BrowserLaunchMode.SystemPreferred);
+
+        public static Task OpenAsync(string uri, BrowserLaunchMode launchMode)
+        {
+            if (string.IsNullOrWhiteSpace(uri))
+            {
+                throw new ArgumentNullException(nameof(uri));
+            }
+
+            _ = new Uri(uri);
+            lock (openedUris)
+            {
+                openedUris.Add(uri);
+                launchModes.Add(launchMode);
+            }
+
+            return Task.CompletedTask;
+        }
+    }
+}

@@ -1,0 +1,22 @@
+// Stand-in phone implementation of Xamarin.Essentials FeatureNotSupportedException.
+using System;
+
+namespace Xamarin.Essentials
+{
+    public class FeatureNotSupportedException : NotSupportedException
+    {
+        public FeatureNotSupportedException()
+        {
+        }
+
+        public FeatureNotSupportedException(string message)
+            : base(message)
+        {
+        }
+
+        public FeatureNotSupportedException(string message, Exception innerException)
+            : base(message, innerException)
+        {
+        }
+    }
+}
