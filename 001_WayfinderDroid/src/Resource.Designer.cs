@@ -9,5 +9,21 @@ namespace Wayfinder.Droid
 		{
 			global::Android.Runtime.ResourceIdManager.UpdateIdValues ();
 		}
+
+		public partial class Drawable
+		{
+			public const int icon = 2130837504;
+		}
+
+		public partial class Id
+		{
+			public const int galleVikMap = 2131099648;
+			public const int toggle_outdoor_indoor_mode = 2131099649;
+		}
+
+		public partial class Layout
+		{
+			public const int GalleVikMap = 2130903040;
+		}
 	}
 }

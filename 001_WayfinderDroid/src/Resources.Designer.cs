@@ -5,7 +5,6 @@ namespace Wayfinder.Droid {
 	/// This class has been auto-generated to expose all the Android resources defined 
 	/// in the embedded library AAR files and the Resources folder in the project.
 	/// </summary>
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.2.1.111")]
 	public partial class Resource {
 
 		public partial class Style {

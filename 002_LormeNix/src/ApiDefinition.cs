@@ -1,8 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
 using Android.Runtime;
-using Com.Mapsindoors.Mapssdk;
-using Com.Mapsindoors.Mapssdk.Errors;
+using LormeNix;
+using LormeNix.Errors;
 using JavaUtil = Java.Util;
 
 namespace LormeNix
@@ -158,14 +158,14 @@ namespace LormeNix
 		static void n_Query_Lcom_mapsindoors_mapssdk_Point_Lcom_mapsindoors_mapssdk_Point_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
 			IRoutingProvider __this = global::Java.Lang.Object.GetObject<LormeNix.IRoutingProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Mapsindoors.Mapssdk.Point p0 = global::Java.Lang.Object.GetObject<global::Com.Mapsindoors.Mapssdk.Point> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.Mapsindoors.Mapssdk.Point p1 = global::Java.Lang.Object.GetObject<global::Com.Mapsindoors.Mapssdk.Point> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::LormeNix.Point p0 = global::Java.Lang.Object.GetObject<global::LormeNix.Point> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::LormeNix.Point p1 = global::Java.Lang.Object.GetObject<global::LormeNix.Point> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.Query (p0, p1);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_query_Lcom_mapsindoors_mapssdk_Point_Lcom_mapsindoors_mapssdk_Point_;
-		public unsafe void Query (global::Com.Mapsindoors.Mapssdk.Point p0, global::Com.Mapsindoors.Mapssdk.Point p1)
+		public unsafe void Query (global::LormeNix.Point p0, global::LormeNix.Point p1)
 		{
 			if (id_query_Lcom_mapsindoors_mapssdk_Point_Lcom_mapsindoors_mapssdk_Point_ == IntPtr.Zero)
 				id_query_Lcom_mapsindoors_mapssdk_Point_Lcom_mapsindoors_mapssdk_Point_ = JNIEnv.GetMethodID (class_ref, "query", "(Lcom/mapsindoors/mapssdk/Point;Lcom/mapsindoors/mapssdk/Point;)V");
@@ -188,21 +188,21 @@ namespace LormeNix
 		static void n_QueryMultipleDestinations_Lcom_mapsindoors_mapssdk_Point_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
 			IRoutingProvider __this = global::Java.Lang.Object.GetObject<LormeNix.IRoutingProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Mapsindoors.Mapssdk.Point p0 = global::Java.Lang.Object.GetObject<global::Com.Mapsindoors.Mapssdk.Point> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::LormeNix.Point p0 = global::Java.Lang.Object.GetObject<global::LormeNix.Point> (native_p0, JniHandleOwnership.DoNotTransfer);
 			// Wraps the Java list handle without copying it into a managed list up front.
-			global::System.Collections.Generic.IList<global::Com.Mapsindoors.Mapssdk.Point> p1 = Android.Runtime.JavaList<global::Com.Mapsindoors.Mapssdk.Point>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IList<global::LormeNix.Point> p1 = Android.Runtime.JavaList<global::LormeNix.Point>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.QueryMultipleDestinations (p0, p1);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_queryMultipleDestinations_Lcom_mapsindoors_mapssdk_Point_Ljava_util_List_;
-		public unsafe void QueryMultipleDestinations (global::Com.Mapsindoors.Mapssdk.Point p0, global::System.Collections.Generic.IList<global::Com.Mapsindoors.Mapssdk.Point> p1)
+		public unsafe void QueryMultipleDestinations (global::LormeNix.Point p0, global::System.Collections.Generic.IList<global::LormeNix.Point> p1)
 		{
 			if (id_queryMultipleDestinations_Lcom_mapsindoors_mapssdk_Point_Ljava_util_List_ == IntPtr.Zero)
 				id_queryMultipleDestinations_Lcom_mapsindoors_mapssdk_Point_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "queryMultipleDestinations", "(Lcom/mapsindoors/mapssdk/Point;Ljava/util/List;)V");
 			// Builds a Java-side list from the managed items and returns a local reference, which
 			// is deleted once the call returns.
-			IntPtr native_p1 = global::Android.Runtime.JavaList<global::Com.Mapsindoors.Mapssdk.Point>.ToLocalJniHandle (p1);
+			IntPtr native_p1 = global::Android.Runtime.JavaList<global::LormeNix.Point>.ToLocalJniHandle (p1);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			__args [1] = new JValue (native_p1);
@@ -288,13 +288,13 @@ namespace LormeNix
 			IRoutingProvider __this = global::Java.Lang.Object.GetObject<LormeNix.IRoutingProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The listener handle may refer to a Java object or to a managed implementation;
 			// GetObject returns the existing managed peer when there is one.
-			global::Com.Mapsindoors.Mapssdk.IOnRouteResultListener p0 = global::Java.Lang.Object.GetObject<global::Com.Mapsindoors.Mapssdk.IOnRouteResultListener> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::LormeNix.IOnRouteResultListener p0 = global::Java.Lang.Object.GetObject<global::LormeNix.IOnRouteResultListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetOnRouteResultListener (p0);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_setOnRouteResultListener_Lcom_mapsindoors_mapssdk_OnRouteResultListener_;
-		public unsafe void SetOnRouteResultListener (global::Com.Mapsindoors.Mapssdk.IOnRouteResultListener p0)
+		public unsafe void SetOnRouteResultListener (global::LormeNix.IOnRouteResultListener p0)
 		{
 			if (id_setOnRouteResultListener_Lcom_mapsindoors_mapssdk_OnRouteResultListener_ == IntPtr.Zero)
 				id_setOnRouteResultListener_Lcom_mapsindoors_mapssdk_OnRouteResultListener_ = JNIEnv.GetMethodID (class_ref, "setOnRouteResultListener", "(Lcom/mapsindoors/mapssdk/OnRouteResultListener;)V");
@@ -348,19 +348,19 @@ namespace LormeNix
 			IRoutingProvider __this = global::Java.Lang.Object.GetObject<LormeNix.IRoutingProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// Same as the point list: user roles are exposed through a wrapper over the Java list
 			// the caller passed in.
-			global::System.Collections.Generic.IList<global::Com.Mapsindoors.Mapssdk.UserRole> p0 = Android.Runtime.JavaList<global::Com.Mapsindoors.Mapssdk.UserRole>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IList<global::LormeNix.UserRole> p0 = Android.Runtime.JavaList<global::LormeNix.UserRole>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetUserRoles (p0);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_setUserRoles_Ljava_util_List_;
-		public unsafe void SetUserRoles (global::System.Collections.Generic.IList<global::Com.Mapsindoors.Mapssdk.UserRole> p0)
+		public unsafe void SetUserRoles (global::System.Collections.Generic.IList<global::LormeNix.UserRole> p0)
 		{
 			if (id_setUserRoles_Ljava_util_List_ == IntPtr.Zero)
 				id_setUserRoles_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setUserRoles", "(Ljava/util/List;)V");
 			// The managed list is converted to a Java list for the call; its local reference is
 			// freed right after.
-			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Mapsindoors.Mapssdk.UserRole>.ToLocalJniHandle (p0);
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::LormeNix.UserRole>.ToLocalJniHandle (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setUserRoles_Ljava_util_List_, __args);

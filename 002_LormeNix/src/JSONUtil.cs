@@ -11,7 +11,7 @@ namespace LormeNix {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.welritia.mapssdk']/class[@name='JSONUtil']/constructor[@name='JSONUtil' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public JSONUtil () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe JSONUtil () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// This follows the same rule as the other bound constructors: skip creation when a
 			// handle is already bound.

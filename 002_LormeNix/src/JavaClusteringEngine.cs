@@ -14,7 +14,7 @@ namespace LormeNix
 		
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.welritia.mapssdk']/class[@name='JavaClusteringEngine']/constructor[@name='JavaClusteringEngine' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public JavaClusteringEngine () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe JavaClusteringEngine () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// When Java builds the object first (for example through a subclass), the runtime has
 			// already bound a handle by the time this runs. Returning here keeps a second Java

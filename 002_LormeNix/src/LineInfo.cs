@@ -15,7 +15,7 @@ namespace LormeNix
 		
 		/// <include file="Documentation/com.welritia.mapssdk/LineInfo.xml" path="/api/package[@name='com.welritia.mapssdk']/class[@name='LineInfo']/constructor[@name='LineInfo' and count(parameter)=0]"/>
 		[Register (".ctor", "()V", "")]
-		public LineInfo () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe LineInfo () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// The constructor guard and two-step creation work as in the other bound classes here.
 			if (Handle != IntPtr.Zero)

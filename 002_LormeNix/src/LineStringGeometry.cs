@@ -15,7 +15,7 @@ namespace LormeNix
 		
 		/// <include file="Documentation/com.welritia.mapssdk/LineStringGeometry.xml" path="/api/package[@name='com.welritia.mapssdk']/class[@name='LineStringGeometry']/constructor[@name='LineStringGeometry' and count(parameter)=0]"/>
 		[Register (".ctor", "()V", "")]
-		public LineStringGeometry () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe LineStringGeometry () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// The constructor guard and two-step creation work as in the other bound classes.
 			if (Handle != IntPtr.Zero)

@@ -13,7 +13,7 @@ namespace LormeNix
 		
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.welritia.mapssdk']/class[@name='LintTestClass']/constructor[@name='LintTestClass' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public LintTestClass () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe LintTestClass () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// The constructor guard and two-step creation work as in the other bound classes.
 			if (Handle != IntPtr.Zero)

@@ -9,7 +9,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Wayfinder;
 using Wayfinder.Droid.CustomRenderer;
-using Wayfinder.Droid.Helpers;
 using Wayfinder.Helpers;
 using Wayfinder.Interfaces;
 using LormeNix;

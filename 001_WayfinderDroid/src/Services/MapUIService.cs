@@ -23,7 +23,6 @@ using Xamarin.Forms;
 using Wayfinder.Services;
 using Wayfinder.Droid.Provider;
 using UniversalBeacon.Library.Core.Entities;
-using Xamarin.Forms.Maps.Android;
 using LormeNix.MPExtensions;
 using System.Runtime.CompilerServices;
 using System.Threading;
@@ -47,9 +46,16 @@ namespace Wayfinder.Droid.Services
         public static MPLocation destination { get; set; }
         public static Location destinationLocation { get; set; }
 
+        private int _searchedFloor;
+
+        public MapUIService()
+        {
+            Wayfinder.Views.PopUps.MenuPicker.MpEvent += MpEventListener;
+        }
+
         public void MpEventListener(object sender, EventArgs e)
         {
-            App.FacilityPreference = App.FacilityPreference;
+            App.FacilityPreference = ((Xamarin.Forms.Button)sender).Text;
         }
 
         /// <summary>
@@ -97,7 +103,7 @@ namespace Wayfinder.Droid.Services
                         }
                     }
 
-                    var qrModel = new Models.QRLocationModel(Latitude, Longitude, Floor);
+                    var qrModel = App.QRLocationModel = new Models.QRLocationModel(Latitude, Longitude, Floor);
 
                     var thisLoc = new Location()
                     {
@@ -133,7 +139,7 @@ namespace Wayfinder.Droid.Services
                 }
 
                 // Runs on both paths, so invalid scans are also reported.
-                HttpClientService.CreateQRTrackingModel(fullURL, isValid);
+                Wayfinder.Services.HttpClientService.CreateQRTrackingModel(fullURL, isValid);
             }
             catch (System.Exception ex)
             {
@@ -149,6 +155,7 @@ namespace Wayfinder.Droid.Services
         {
             try
             {
+                _searchedFloor = floor;
 
                 var queryBuilder = new MPQuery.Builder();
 
@@ -251,6 +258,16 @@ namespace Wayfinder.Droid.Services
 
                     searchLocation.Categories = mpLocation.GetCategories()?.ToList();
 
+                    // Location floors are stored in tens, the searched floor is not.
+                    if (mpLocation.Floor / 10 == _searchedFloor)
+                    {
+                        onFloorResults.Add(searchLocation);
+                    }
+                    else
+                    {
+                        offFloorResults.Add(searchLocation);
+                    }
+
                     switch (searchLocation.Type)
                     {
                         case "Beacon":
@@ -310,8 +327,26 @@ namespace Wayfinder.Droid.Services
         {
         }
 
+        /// <summary>
+        /// Moves the map camera to the location, keeping the zoom; the bearing follows the
+        /// location's heading only when asked.
+        /// </summary>
         public void AnimateCamera(Location locationToAnimateTo, bool updateHeading = false, int AnimateTimeInMilliseconds = 200)
         {
+            try
+            {
+                var map = MapsControlProvider.GoogleMap;
+                var position = new Android.Gms.Maps.Model.CameraPosition.Builder()
+                    .Target(new Android.Gms.Maps.Model.LatLng(locationToAnimateTo.Latitude, locationToAnimateTo.Longitude))
+                    .Zoom(map.CameraPosition.Zoom)
+                    .Bearing(updateHeading ? (float)locationToAnimateTo.HeadingInDegrees : map.CameraPosition.Bearing)
+                    .Build();
+                map.AnimateCamera(Android.Gms.Maps.CameraUpdateFactory.NewCameraPosition(position), AnimateTimeInMilliseconds, null);
+            }
+            catch (System.Exception ex)
+            {
+                RollbarHelper.WriteException(ex);
+            }
         }
 
         public void ClearRoute()

@@ -17,13 +17,28 @@ namespace Xamarin.Forms.Platform.Android
             application.SendStart();
             if (application.MainPage is Shell shell)
             {
-                shell.Navigated += (sender, e) => Render(shell.CurrentPage);
-                Render(shell.CurrentPage);
+                shell.Navigated += (sender, e) => ShowCurrentPage(shell);
+                ShowCurrentPage(shell);
             }
             else
             {
                 Render(application.MainPage);
             }
+        }
+
+        /// <summary>
+        /// Creates the page of the shell's current content, as the shell's renderer does when it
+        /// shows it, then renders it.
+        /// </summary>
+        private void ShowCurrentPage(Shell shell)
+        {
+            var content = shell.CurrentItem?.CurrentItem?.CurrentItem;
+            if (content != null)
+            {
+                ((IShellContentController)content).GetOrCreateContent();
+            }
+
+            Render(shell.CurrentPage);
         }
 
         /// <summary>
