@@ -16,6 +16,21 @@ namespace Wayfinder.Droid
         /// </summary>
         public static Activity Activity { get; private set; }
 
+        /// <summary>
+        /// The clients are configured once per process; the shared code reads the clients that
+        /// the Android head builds.
+        /// </summary>
+        static MainActivity()
+        {
+            HttpClientService.SetupClient();
+            Wayfinder.Services.HttpClientService.HttpClientHandler = HttpClientService.HttpClientHandler;
+            Wayfinder.Services.HttpClientService.HttpClientHandlerEpic = HttpClientService.HttpClientHandlerEpic;
+            Wayfinder.Services.HttpClientService.HttpClientHandlerKontakt = HttpClientService.HttpClientHandlerKontakt;
+            Wayfinder.Services.HttpClientService.HttpClient = HttpClientService.HttpClient;
+            Wayfinder.Services.HttpClientService.HttpClientEpic = HttpClientService.HttpClientEpic;
+            Wayfinder.Services.HttpClientService.HttpClientKontakt = HttpClientService.HttpClientKontakt;
+        }
+
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
@@ -25,15 +40,6 @@ namespace Wayfinder.Droid
             Xamarin.Essentials.Platform.Init(this, savedInstanceState);
             global::Xamarin.Forms.Forms.Init(this, savedInstanceState);
             CreateNotificationChannel();
-
-            // The shared code reads the clients that the Android head builds and configures.
-            HttpClientService.SetupClient();
-            Wayfinder.Services.HttpClientService.HttpClientHandler = HttpClientService.HttpClientHandler;
-            Wayfinder.Services.HttpClientService.HttpClientHandlerEpic = HttpClientService.HttpClientHandlerEpic;
-            Wayfinder.Services.HttpClientService.HttpClientHandlerKontakt = HttpClientService.HttpClientHandlerKontakt;
-            Wayfinder.Services.HttpClientService.HttpClient = HttpClientService.HttpClient;
-            Wayfinder.Services.HttpClientService.HttpClientEpic = HttpClientService.HttpClientEpic;
-            Wayfinder.Services.HttpClientService.HttpClientKontakt = HttpClientService.HttpClientKontakt;
 
             DependencyService.Register<IMapUIService, MapUIService>();
             DependencyService.Register<INavigateService, NavigateService>();

@@ -1,0 +1,109 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net.Http;
+using System.Threading.Tasks;
+using Android;
+using Newtonsoft.Json;
+using UniversalBeacon.Library.Core.Entities;
+using Wayfinder.Services;
+using Wayfinder.ViewModels;
+using Wayfinder.Views.Web;
+using Xamarin.Essentials;
+using Xunit;
+
+namespace Wayfinder.Tests
+{
+    public class FacilityApiTests
+    {
+        [Fact]
+        public void TheStartLoadsTheFacilityTableFromTheApi()
+        {
+            AppHost.Start();
+
+            Assert.Equal(new[] { "Northgate Medical Center", "Millbrook Outpatient Pavilion", "Copperleaf Rehabilitation Center" },
+                App.Facilities.Select(f => f.Name));
+        }
+
+        [Fact]
+        public void WithTheApiDownTheAppStillStartsWithAnEmptyTable()
+        {
+            AppHost.Start();
+            var loaded = App.Facilities;
+            try
+            {
+                App.Facilities = new List<Facility>();
+                AppHost.Launch("http://127.0.0.1:" + AppHost.FreePort() + "/Wayfinder/");
+
+                Assert.Empty(App.Facilities);
+                Assert.IsType<HomeWeb>(AppHost.Shell.CurrentPage);
+            }
+            finally
+            {
+                App.Facilities = loaded;
+                AppHost.Launch(AppHost.ApiAddress);
+            }
+        }
+
+        [Fact]
+        public void DirectionsPinsEachFacilityAndOpensGoogleMapsForIt()
+        {
+            AppHost.Start();
+            var viewModel = new DirectionsPageViewModel();
+
+            Assert.Equal(3, viewModel.Facilities.Count);
+            var pin = viewModel.MapPinCollection[0];
+            Assert.Equal("Northgate Medical Center", pin.Name);
+            Assert.Equal(viewModel.Facilities[0].StreetAddress, pin.StreetAddress);
+            Assert.Equal(viewModel.Facilities[0].Latititude, pin.Position.Latitude);
+            Assert.Equal(viewModel.Facilities[0].Longitude, pin.Position.Longitude);
+
+            var facility = viewModel.Facilities[1];
+            viewModel.GetDirectionsCommand.Execute(facility);
+            StandInDevice.WaitIdle();
+
+            Assert.Equal($"https://www.google.com/maps?saddr=My+Location&daddr={facility.Latititude},{facility.Longitude}", Launcher.OpenedUris.Last());
+        }
+
+        [Fact]
+        public async Task AQrTrackingPostIsKeptByTheServer()
+        {
+            AppHost.Start();
+            var url = "https://link.hospital.example/maps/" + Guid.NewGuid().ToString("N");
+
+            HttpClientService.CreateQRTrackingModel(url, true);
+
+            QRTrackingModel kept = null;
+            for (var tries = 0; kept == null && tries < 100; tries++)
+            {
+                await Task.Delay(50);
+                kept = (await Kept()).FirstOrDefault(m => m.FullUrl == url);
+            }
+
+            Assert.True(kept.IsValidCode);
+            Assert.Equal("Android", kept.DeviceType);
+            Assert.Equal(DeviceInfo.Name, kept.DeviceName);
+            Assert.Equal(DeviceInfo.Model, kept.Model);
+        }
+
+        [Fact]
+        public async Task TheContentTypePicksTheClient()
+        {
+            AppHost.Start();
+            var facilitiesUrl = HttpClientService.BaseAddress + "GetFacilities";
+
+            Assert.Equal(3, (await HttpClientService.Get<List<Facility>>(facilitiesUrl)).Count);
+            Assert.Equal(3, (await HttpClientService.Get<List<Facility>>(facilitiesUrl, "application/vnd.com.kontakt+json;version=10")).Count);
+            Assert.True(await HttpClientService.PostAsync<QRTrackingModel, bool>(HttpClientService.BaseAddress + "AddQRTrackingData", new QRTrackingModel { FullUrl = "https://a.example" }));
+            await Assert.ThrowsAsync<NotImplementedException>(() => HttpClientService.Get<List<Facility>>(facilitiesUrl, "text/plain"));
+            await Assert.ThrowsAsync<NotImplementedException>(() => HttpClientService.PostAsync<Facility, bool>(facilitiesUrl, new Facility(), "text/plain"));
+            Assert.Contains("\"Title\"", await HttpClientService.GetMobileNewsAsync());
+        }
+
+        private static async Task<List<QRTrackingModel>> Kept()
+        {
+            using var client = new HttpClient();
+            return JsonConvert.DeserializeObject<List<QRTrackingModel>>(await client.GetStringAsync(AppHost.ApiAddress + "AddQRTrackingData"));
+        }
+    }
+}
