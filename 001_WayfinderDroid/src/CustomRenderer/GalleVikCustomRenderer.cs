@@ -16,6 +16,8 @@ using LormeNix.MPExtensions;
 using Wayfinder.Droid.Provider;
 using Wayfinder.Services;
 
+[assembly: ExportRenderer(typeof(Wayfinder.Views.GoogleMapsPage), typeof(Wayfinder.Droid.CustomRenderer.GalleVikCustomRenderer))]
+
 namespace Wayfinder.Droid.CustomRenderer
 {
     // ReSharper disable once UnusedType.Global
