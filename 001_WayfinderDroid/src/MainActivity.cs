@@ -17,8 +17,8 @@ namespace Wayfinder.Droid
         public static Activity Activity { get; private set; }
 
         /// <summary>
-        /// The clients are configured once per process; the shared code reads the clients that
-        /// the Android head builds.
+        /// The clients and services are set up once per process; the shared code reads the
+        /// clients that the Android head builds.
         /// </summary>
         static MainActivity()
         {
@@ -29,6 +29,12 @@ namespace Wayfinder.Droid
             Wayfinder.Services.HttpClientService.HttpClient = HttpClientService.HttpClient;
             Wayfinder.Services.HttpClientService.HttpClientEpic = HttpClientService.HttpClientEpic;
             Wayfinder.Services.HttpClientService.HttpClientKontakt = HttpClientService.HttpClientKontakt;
+
+            DependencyService.Register<IMapUIService, MapUIService>();
+            DependencyService.Register<INavigateService, NavigateService>();
+            DependencyService.Register<IOpenAppService, OpenAppService>();
+            DependencyService.Register<ILocalNotificationService, LocalNotificationService>();
+            DependencyService.Register<IApiCallService, ApiCallService>();
         }
 
         protected override void OnCreate(Bundle savedInstanceState)
@@ -40,12 +46,6 @@ namespace Wayfinder.Droid
             Xamarin.Essentials.Platform.Init(this, savedInstanceState);
             global::Xamarin.Forms.Forms.Init(this, savedInstanceState);
             CreateNotificationChannel();
-
-            DependencyService.Register<IMapUIService, MapUIService>();
-            DependencyService.Register<INavigateService, NavigateService>();
-            DependencyService.Register<IOpenAppService, OpenAppService>();
-            DependencyService.Register<ILocalNotificationService, LocalNotificationService>();
-            DependencyService.Register<IApiCallService, ApiCallService>();
 
             LoadApplication(new App());
         }

@@ -10,7 +10,7 @@ namespace Xamarin.Forms.Platform.Android
 {
     public class FormsAppCompatActivity : global::Android.App.Activity
     {
-        private static readonly ConditionalWeakTable<Element, IVisualElementRenderer> Renderers = new ConditionalWeakTable<Element, IVisualElementRenderer>();
+        private readonly ConditionalWeakTable<Element, IVisualElementRenderer> _renderers = new ConditionalWeakTable<Element, IVisualElementRenderer>();
 
         protected void LoadApplication(Application application)
         {
@@ -18,6 +18,13 @@ namespace Xamarin.Forms.Platform.Android
             if (application.MainPage is Shell shell)
             {
                 shell.Navigated += (sender, e) => ShowCurrentPage(shell);
+                shell.PropertyChanged += (sender, e) =>
+                {
+                    if (e.PropertyName == nameof(Shell.CurrentItem) || e.PropertyName == nameof(Shell.CurrentState))
+                    {
+                        ShowCurrentPage(shell);
+                    }
+                };
                 ShowCurrentPage(shell);
             }
             else
@@ -26,9 +33,11 @@ namespace Xamarin.Forms.Platform.Android
             }
         }
 
+        private Page _shownPage;
+
         /// <summary>
         /// Creates the page of the shell's current content, as the shell's renderer does when it
-        /// shows it, then renders it.
+        /// shows it, renders it, and tells the page it left and the page it shows.
         /// </summary>
         private void ShowCurrentPage(Shell shell)
         {
@@ -39,6 +48,12 @@ namespace Xamarin.Forms.Platform.Android
             }
 
             Render(shell.CurrentPage);
+            if (_shownPage != shell.CurrentPage)
+            {
+                _shownPage?.SendDisappearing();
+                _shownPage = shell.CurrentPage;
+                _shownPage?.SendAppearing();
+            }
         }
 
         /// <summary>
@@ -53,12 +68,12 @@ namespace Xamarin.Forms.Platform.Android
             }
 
             var rendererType = FindRendererType(element.GetType());
-            if (rendererType != null && !Renderers.TryGetValue(element, out _))
+            if (rendererType != null && !_renderers.TryGetValue(element, out _))
             {
                 var renderer = (IVisualElementRenderer)(rendererType.GetConstructor(new[] { typeof(Context) }) != null
                     ? Activator.CreateInstance(rendererType, this)
                     : Activator.CreateInstance(rendererType));
-                Renderers.Add(element, renderer);
+                _renderers.Add(element, renderer);
                 renderer.SetElement((VisualElement)element);
             }
 
