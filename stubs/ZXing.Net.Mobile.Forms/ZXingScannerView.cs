@@ -11,7 +11,23 @@ namespace ZXing.Net.Mobile.Forms
     {
         public event ScanResultDelegate OnScanResult;
 
-        public bool IsScanning { get; set; }
+        private bool _isScanning;
+
+        /// <summary>
+        /// Starting to scan also resumes the analysis of frames, as the device's scanner does.
+        /// </summary>
+        public bool IsScanning
+        {
+            get => _isScanning;
+            set
+            {
+                _isScanning = value;
+                if (value)
+                {
+                    IsAnalyzing = true;
+                }
+            }
+        }
 
         public bool IsAnalyzing { get; set; } = true;
 

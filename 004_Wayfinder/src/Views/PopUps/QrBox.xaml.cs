@@ -132,7 +132,6 @@ namespace Wayfinder.Views.PopUps
             base.OnAppearing();
             // Scanning restarts each time the popup is shown, since every exit path turns it off.
             zxing.IsScanning = true;
-            zxing.IsAnalyzing = true;
         }
         /// <summary>
         /// Resets the prompt and hides the retry button so the next showing starts in the default
