@@ -22,7 +22,7 @@ namespace Android
         static readonly HashSet<string> _installedPackages = new HashSet<string>();
 
         // The package name of the app running on the stand-in device.
-        public static string AppPackageName { get; set; } = "com.northwind.wayfinder";
+        public static string AppPackageName { get; set; } = "com.hospital.wayfinder";
 
         public static Activity CurrentActivity { get; private set; }
 
