@@ -1,6 +1,5 @@
 // Stand-in phone implementation of Xamarin.Essentials Accelerometer: it can be started and stopped; no sensor produces readings.
 using System;
-using System.Numerics;
 
 namespace Xamarin.Essentials
 {
@@ -26,21 +25,5 @@ namespace Xamarin.Essentials
 
     public class AccelerometerChangedEventArgs : EventArgs
     {
-        public AccelerometerChangedEventArgs(AccelerometerData reading)
-        {
-            Reading = reading;
-        }
-
-        public AccelerometerData Reading { get; }
-    }
-
-    public readonly struct AccelerometerData
-    {
-        public AccelerometerData(double x, double y, double z)
-        {
-            Acceleration = new Vector3((float)x, (float)y, (float)z);
-        }
-
-        public Vector3 Acceleration { get; }
     }
 }

@@ -14,13 +14,9 @@ namespace Xamarin.Essentials
     public static class Browser
     {
         static readonly List<string> openedUris = new List<string>();
-        static readonly List<BrowserLaunchMode> launchModes = new List<BrowserLaunchMode>();
 
         // Stand-in extra: every URI opened, in order, as the app passed it.
         public static IReadOnlyList<string> OpenedUris { get; } = openedUris.AsReadOnly();
-
-        // Stand-in extra: the launch mode of each entry of OpenedUris, same index.
-        public static IReadOnlyList<BrowserLaunchMode> LaunchModes { get; } = launchModes.AsReadOnly();
 
         public static Task OpenAsync(string uri) => OpenAsync(uri, BrowserLaunchMode.SystemPreferred);
 
@@ -35,7 +31,6 @@ namespace Xamarin.Essentials
             lock (openedUris)
             {
                 openedUris.Add(uri);
-                launchModes.Add(launchMode);
             }
 
             return Task.CompletedTask;

@@ -25,21 +25,5 @@ namespace Xamarin.Essentials
 
     public class CompassChangedEventArgs : EventArgs
     {
-        public CompassChangedEventArgs(CompassData reading)
-        {
-            Reading = reading;
-        }
-
-        public CompassData Reading { get; }
-    }
-
-    public readonly struct CompassData
-    {
-        public CompassData(double headingMagneticNorth)
-        {
-            HeadingMagneticNorth = headingMagneticNorth;
-        }
-
-        public double HeadingMagneticNorth { get; }
     }
 }

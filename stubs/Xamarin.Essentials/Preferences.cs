@@ -24,14 +24,6 @@ namespace Xamarin.Essentials
             }
         }
 
-        public static void Clear()
-        {
-            lock (values)
-            {
-                values.Clear();
-            }
-        }
-
         public static string Get(string key, string defaultValue) => GetValue(key, defaultValue);
 
         public static bool Get(string key, bool defaultValue) => GetValue(key, defaultValue);

@@ -3,12 +3,8 @@ namespace Xamarin.Essentials
 {
     public static class VersionTracking
     {
-        // Stand-in extra: whether Track() has been called in this process.
-        public static bool IsTracked { get; private set; }
-
         public static void Track()
         {
-            IsTracked = true;
         }
     }
 }

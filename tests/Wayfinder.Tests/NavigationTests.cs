@@ -4,9 +4,6 @@ using Android.Content;
 using Rg.Plugins.Popup.Services;
 using Wayfinder.CustomRenderer.HybridWebView;
 using Wayfinder.Droid;
-using Wayfinder.Views;
-using Wayfinder.Views.PopUps;
-using Wayfinder.Views.Web;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xunit;
@@ -19,14 +16,6 @@ namespace Wayfinder.Tests
         public NavigationTests()
         {
             AppHost.Start();
-        }
-
-        [Fact]
-        public void HomeWebIsTheFirstScreenInsideTheShellWithThePortalLoaded()
-        {
-            Assert.IsType<MainPage>(Application.Current.MainPage);
-            Assert.IsType<HomeWeb>(((IShellSectionController)AppHost.Shell.Items[0].Items[0]).PresentedPage);
-            Assert.Equal("https://portal.health.example/Mobile/Home?fromMobileApp=true", WebViewRenderer.MyWebView.LoadedUrls[0]);
         }
 
         [Fact]

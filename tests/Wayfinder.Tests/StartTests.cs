@@ -1,6 +1,7 @@
 using Android;
 using Wayfinder.Droid;
 using Wayfinder.Interfaces;
+using Wayfinder.Views;
 using Wayfinder.Views.Web;
 using Xamarin.Forms;
 using Xunit;
@@ -23,6 +24,7 @@ namespace Wayfinder.Tests
             Assert.NotNull(DependencyService.Get<IApiCallService>());
             Assert.True(StandInDevice.NotificationChannels.ContainsKey(MyAppContext.NotificationChannelId));
 
+            Assert.IsType<MainPage>(Application.Current.MainPage);
             Assert.IsType<HomeWeb>(AppHost.Shell.CurrentPage);
             Assert.Equal("//HomePage", AppHost.Shell.CurrentState.Location.ToString());
             Assert.Equal("https://portal.health.example/Mobile/Home?fromMobileApp=true", WebViewRenderer.MyWebView.Url);

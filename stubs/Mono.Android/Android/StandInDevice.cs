@@ -118,21 +118,6 @@ namespace Android
             }
         }
 
-        // Clears every record: started intents, notifications, channels, dialogs, installed packages
-        // and allowed geolocation origins. CurrentActivity stays.
-        public static void Reset()
-        {
-            lock (_gate)
-            {
-                _startedIntents.Clear();
-                _notifications.Clear();
-                _channels.Clear();
-                _shownDialogs.Clear();
-                _installedPackages.Clear();
-            }
-            GeolocationPermissions.Instance.ClearAll();
-        }
-
         internal static bool IsInstalled(string packageName)
         {
             lock (_gate)

@@ -1,6 +1,5 @@
 // Stand-in for Android.OS.Handler: posts actions to its looper's thread.
 using System;
-using System.Threading.Tasks;
 
 namespace Android.OS
 {
@@ -16,16 +15,6 @@ namespace Android.OS
         public bool Post(Action action)
         {
             Looper.Enqueue(action);
-            return true;
-        }
-
-        public bool PostDelayed(Action action, long delayMillis)
-        {
-            if (delayMillis <= 0)
-            {
-                return Post(action);
-            }
-            Task.Delay(TimeSpan.FromMilliseconds(delayMillis)).ContinueWith(_ => Looper.Enqueue(action));
             return true;
         }
     }

@@ -49,7 +49,7 @@ namespace Android.OS
             _queue.Add(action);
         }
 
-        // Blocks until no posted action is queued or running. Delayed posts count once they are due.
+        // Blocks until no posted action is queued or running.
         internal void WaitIdle()
         {
             if (IsCurrentThread)
@@ -105,44 +105,6 @@ namespace Android.OS
             public override void Post(SendOrPostCallback d, object state)
             {
                 _looper.Enqueue(() => d(state));
-            }
-
-            public override void Send(SendOrPostCallback d, object state)
-            {
-                if (_looper.IsCurrentThread)
-                {
-                    d(state);
-                    return;
-                }
-                using (var done = new ManualResetEventSlim())
-                {
-                    System.Exception error = null;
-                    _looper.Enqueue(() =>
-                    {
-                        try
-                        {
-                            d(state);
-                        }
-                        catch (System.Exception ex)
-                        {
-                            error = ex;
-                        }
-                        finally
-                        {
-                            done.Set();
-                        }
-                    });
-                    done.Wait();
-                    if (error != null)
-                    {
-                        System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
-                    }
-                }
-            }
-
-            public override SynchronizationContext CreateCopy()
-            {
-                return this;
             }
         }
     }

@@ -15,15 +15,12 @@ namespace Android.Webkit
     public class WebView : ViewGroup
     {
         readonly List<string> _loadedUrls = new List<string>();
-        readonly List<string> _evaluatedScripts = new List<string>();
         readonly List<GeolocationAnswer> _geolocationAnswers = new List<GeolocationAnswer>();
         readonly Dictionary<string, Java.Lang.Object> _javascriptInterfaces = new Dictionary<string, Java.Lang.Object>();
 
         public WebView(Context context) : base(context)
         {
         }
-
-        public static bool WebContentsDebuggingEnabled { get; private set; }
 
         public WebSettings Settings { get; } = new WebSettings();
 
@@ -33,15 +30,10 @@ namespace Android.Webkit
 
         public WebChromeClient WebChromeClient { get; private set; }
 
-        // Stand-in extras: every URL loaded, every script evaluated, every geolocation answer given.
+        // Stand-in extras: every URL loaded, every geolocation answer given.
         public IReadOnlyList<string> LoadedUrls
         {
             get { lock (_loadedUrls) { return _loadedUrls.ToArray(); } }
-        }
-
-        public IReadOnlyList<string> EvaluatedScripts
-        {
-            get { lock (_evaluatedScripts) { return _evaluatedScripts.ToArray(); } }
         }
 
         public IReadOnlyList<GeolocationAnswer> GeolocationAnswers
@@ -49,14 +41,8 @@ namespace Android.Webkit
             get { lock (_geolocationAnswers) { return _geolocationAnswers.ToArray(); } }
         }
 
-        public IReadOnlyDictionary<string, Java.Lang.Object> JavascriptInterfaces
-        {
-            get { lock (_javascriptInterfaces) { return new ReadOnlyDictionary<string, Java.Lang.Object>(new Dictionary<string, Java.Lang.Object>(_javascriptInterfaces)); } }
-        }
-
         public static void SetWebContentsDebuggingEnabled(bool enabled)
         {
-            WebContentsDebuggingEnabled = enabled;
         }
 
         public void SetWebViewClient(WebViewClient client)
@@ -82,10 +68,6 @@ namespace Android.Webkit
 
         public void EvaluateJavascript(string script, IValueCallback resultCallback)
         {
-            lock (_evaluatedScripts)
-            {
-                _evaluatedScripts.Add(script);
-            }
             resultCallback?.OnReceiveValue(new Java.Lang.String("null"));
         }
 

@@ -1,22 +1,16 @@
-// Stand-in for Android.Gms.Maps.CameraUpdate and CameraUpdateFactory: a change to apply to the camera position.
-using System;
+// Stand-in for Android.Gms.Maps.CameraUpdate and CameraUpdateFactory: the camera position to go to.
 using Android.Gms.Maps.Model;
 
 namespace Android.Gms.Maps
 {
     public sealed class CameraUpdate : Java.Lang.Object
     {
-        readonly Func<CameraPosition, CameraPosition> _apply;
-
-        internal CameraUpdate(Func<CameraPosition, CameraPosition> apply)
+        internal CameraUpdate(CameraPosition cameraPosition)
         {
-            _apply = apply;
+            CameraPosition = cameraPosition;
         }
 
-        internal CameraPosition Apply(CameraPosition current)
-        {
-            return _apply(current);
-        }
+        internal CameraPosition CameraPosition { get; }
     }
 
     public sealed class CameraUpdateFactory : Java.Lang.Object
@@ -27,22 +21,7 @@ namespace Android.Gms.Maps
 
         public static CameraUpdate NewCameraPosition(CameraPosition cameraPosition)
         {
-            return new CameraUpdate(_ => cameraPosition);
-        }
-
-        public static CameraUpdate NewLatLng(LatLng latLng)
-        {
-            return new CameraUpdate(c => new CameraPosition(latLng, c.Zoom, c.Tilt, c.Bearing));
-        }
-
-        public static CameraUpdate NewLatLngZoom(LatLng latLng, float zoom)
-        {
-            return new CameraUpdate(c => new CameraPosition(latLng, zoom, c.Tilt, c.Bearing));
-        }
-
-        public static CameraUpdate ZoomTo(float zoom)
-        {
-            return new CameraUpdate(c => new CameraPosition(c.Target, zoom, c.Tilt, c.Bearing));
+            return new CameraUpdate(cameraPosition);
         }
     }
 }

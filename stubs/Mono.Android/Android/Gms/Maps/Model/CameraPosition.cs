@@ -19,38 +19,14 @@ namespace Android.Gms.Maps.Model
 
         public float Bearing { get; }
 
-        public static Builder InvokeBuilder()
-        {
-            return new Builder();
-        }
-
-        public static Builder InvokeBuilder(CameraPosition camera)
-        {
-            return new Builder(camera);
-        }
-
-        public override string ToString()
-        {
-            return "CameraPosition{target=lat/lng: (" + Target?.Latitude + "," + Target?.Longitude + "), zoom=" + Zoom + ", tilt=" + Tilt + ", bearing=" + Bearing + "}";
-        }
-
         public sealed class Builder : Java.Lang.Object
         {
             LatLng _target;
             float _zoom;
-            float _tilt;
             float _bearing;
 
             public Builder()
             {
-            }
-
-            public Builder(CameraPosition camera)
-            {
-                _target = camera.Target;
-                _zoom = camera.Zoom;
-                _tilt = camera.Tilt;
-                _bearing = camera.Bearing;
             }
 
             public Builder Target(LatLng location)
@@ -65,12 +41,6 @@ namespace Android.Gms.Maps.Model
                 return this;
             }
 
-            public Builder Tilt(float tilt)
-            {
-                _tilt = tilt;
-                return this;
-            }
-
             public Builder Bearing(float bearing)
             {
                 _bearing = bearing;
@@ -79,7 +49,7 @@ namespace Android.Gms.Maps.Model
 
             public CameraPosition Build()
             {
-                return new CameraPosition(_target, _zoom, _tilt, _bearing);
+                return new CameraPosition(_target, _zoom, 0, _bearing);
             }
         }
     }
