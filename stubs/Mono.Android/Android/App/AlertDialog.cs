@@ -39,7 +39,6 @@ namespace Android.App
     {
         Button _positive;
         Button _negative;
-        Button _neutral;
 
         protected AlertDialog(Context context) : base(context)
         {
@@ -60,7 +59,7 @@ namespace Android.App
             Message = message;
         }
 
-        // Returns the button for DialogButtonType.Positive/Negative/Neutral (as int), or null.
+        // Returns the button for DialogButtonType.Positive/Negative (as int), or null.
         public Button GetButton(int whichButton)
         {
             switch ((DialogButtonType)whichButton)
@@ -69,8 +68,6 @@ namespace Android.App
                     return _positive;
                 case DialogButtonType.Negative:
                     return _negative;
-                case DialogButtonType.Neutral:
-                    return _neutral;
                 default:
                     return null;
             }
@@ -101,10 +98,8 @@ namespace Android.App
             bool _cancelable = true;
             string _positiveText;
             string _negativeText;
-            string _neutralText;
             EventHandler<DialogClickEventArgs> _positiveHandler;
             EventHandler<DialogClickEventArgs> _negativeHandler;
-            EventHandler<DialogClickEventArgs> _neutralHandler;
 
             public Builder(Context context)
             {
@@ -143,13 +138,6 @@ namespace Android.App
                 return this;
             }
 
-            public Builder SetNeutralButton(string text, EventHandler<DialogClickEventArgs> handler)
-            {
-                _neutralText = text;
-                _neutralHandler = handler;
-                return this;
-            }
-
             public AlertDialog Create()
             {
                 var dialog = new AlertDialog(_context);
@@ -164,17 +152,6 @@ namespace Android.App
                 {
                     dialog._negative = dialog.MakeButton(DialogButtonType.Negative, _negativeText, _negativeHandler);
                 }
-                if (_neutralText != null)
-                {
-                    dialog._neutral = dialog.MakeButton(DialogButtonType.Neutral, _neutralText, _neutralHandler);
-                }
-                return dialog;
-            }
-
-            public AlertDialog Show()
-            {
-                var dialog = Create();
-                dialog.Show();
                 return dialog;
             }
         }

@@ -5,7 +5,6 @@ namespace Android.Content
 {
     public enum DialogButtonType
     {
-        Neutral = -3,
         Negative = -2,
         Positive = -1
     }

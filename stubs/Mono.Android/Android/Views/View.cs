@@ -116,14 +116,6 @@ namespace Android.Views
         {
         }
 
-        public virtual void Invalidate()
-        {
-        }
-
-        public virtual void RequestLayout()
-        {
-        }
-
         public static class MeasureSpec
         {
             const int ModeMask = unchecked((int)0xC0000000);
@@ -136,11 +128,6 @@ namespace Android.Views
             public static int GetSize(int measureSpec)
             {
                 return measureSpec & ~ModeMask;
-            }
-
-            public static MeasureSpecMode GetMode(int measureSpec)
-            {
-                return (MeasureSpecMode)(measureSpec & ModeMask);
             }
         }
     }
