@@ -1,4 +1,8 @@
 // Stand-in for the Xamarin.Forms.Maps types the app uses (the map itself is the device's).
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+
 namespace Xamarin.Forms.Maps
 {
     public struct Position
@@ -13,7 +17,107 @@ namespace Xamarin.Forms.Maps
         public double Longitude { get; }
     }
 
+    public class Pin : Element
+    {
+        public static readonly BindableProperty LabelProperty = BindableProperty.Create(nameof(Label), typeof(string), typeof(Pin));
+        public static readonly BindableProperty AddressProperty = BindableProperty.Create(nameof(Address), typeof(string), typeof(Pin));
+        public static readonly BindableProperty PositionProperty = BindableProperty.Create(nameof(Position), typeof(Position), typeof(Pin));
+
+        public string Label
+        {
+            get => (string)GetValue(LabelProperty);
+            set => SetValue(LabelProperty, value);
+        }
+
+        public string Address
+        {
+            get => (string)GetValue(AddressProperty);
+            set => SetValue(AddressProperty, value);
+        }
+
+        public Position Position
+        {
+            get => (Position)GetValue(PositionProperty);
+            set => SetValue(PositionProperty, value);
+        }
+    }
+
+    /// <summary>
+    /// Holds one pin per item of ItemsSource, made from ItemTemplate with the item as its
+    /// BindingContext, and kept in step with an INotifyCollectionChanged source.
+    /// </summary>
     public class Map : View
     {
+        public static readonly BindableProperty ItemsSourceProperty = BindableProperty.Create(nameof(ItemsSource), typeof(IEnumerable), typeof(Map),
+            propertyChanged: (map, oldValue, newValue) =>
+            {
+                if (oldValue is INotifyCollectionChanged oldItems)
+                {
+                    oldItems.CollectionChanged -= ((Map)map).OnItemsChanged;
+                }
+                if (newValue is INotifyCollectionChanged newItems)
+                {
+                    newItems.CollectionChanged += ((Map)map).OnItemsChanged;
+                }
+                ((Map)map).ResetPins();
+            });
+
+        public static readonly BindableProperty ItemTemplateProperty = BindableProperty.Create(nameof(ItemTemplate), typeof(DataTemplate), typeof(Map),
+            propertyChanged: (map, oldValue, newValue) => ((Map)map).ResetPins());
+
+        public IEnumerable ItemsSource
+        {
+            get => (IEnumerable)GetValue(ItemsSourceProperty);
+            set => SetValue(ItemsSourceProperty, value);
+        }
+
+        public DataTemplate ItemTemplate
+        {
+            get => (DataTemplate)GetValue(ItemTemplateProperty);
+            set => SetValue(ItemTemplateProperty, value);
+        }
+
+        public IList<Pin> Pins { get; } = new List<Pin>();
+
+        private void ResetPins()
+        {
+            Pins.Clear();
+            if (ItemsSource != null && ItemTemplate != null)
+            {
+                foreach (var item in ItemsSource)
+                {
+                    Pins.Add(CreatePin(item));
+                }
+            }
+        }
+
+        private Pin CreatePin(object item)
+        {
+            var pin = (Pin)ItemTemplate.CreateContent();
+            pin.BindingContext = item;
+            return pin;
+        }
+
+        private void OnItemsChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (e.Action == NotifyCollectionChangedAction.Add && ItemTemplate != null)
+            {
+                for (var i = 0; i < e.NewItems.Count; i++)
+                {
+                    Pins.Insert(e.NewStartingIndex + i, CreatePin(e.NewItems[i]));
+                }
+            }
+            else if (e.Action == NotifyCollectionChangedAction.Remove && ItemTemplate != null)
+            {
+                for (var i = 0; i < e.OldItems.Count; i++)
+                {
+                    Pins.RemoveAt(e.OldStartingIndex);
+                }
+            }
+            else
+            {
+                ResetPins();
+            }
+        }
     }
 }
