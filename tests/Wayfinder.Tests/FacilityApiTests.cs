@@ -7,9 +7,10 @@ using Android;
 using Newtonsoft.Json;
 using UniversalBeacon.Library.Core.Entities;
 using Wayfinder.Services;
-using Wayfinder.ViewModels;
 using Wayfinder.Views.Web;
 using Xamarin.Essentials;
+using Xamarin.Forms;
+using Xamarin.Forms.Maps;
 using Xunit;
 
 namespace Wayfinder.Tests
@@ -49,19 +50,21 @@ namespace Wayfinder.Tests
         public void DirectionsPinsEachFacilityAndOpensGoogleMapsForIt()
         {
             AppHost.Start();
-            var viewModel = new DirectionsPageViewModel();
+            AppHost.GoTo("//DirectionsPage");
+            var page = AppHost.Shell.CurrentPage;
 
-            Assert.Equal(3, viewModel.Facilities.Count);
-            var pin = viewModel.MapPinCollection[0];
-            Assert.Equal("Northgate Medical Center", pin.Name);
-            Assert.Equal(viewModel.Facilities[0].StreetAddress, pin.StreetAddress);
-            Assert.Equal(viewModel.Facilities[0].Latititude, pin.Position.Latitude);
-            Assert.Equal(viewModel.Facilities[0].Longitude, pin.Position.Longitude);
+            var pins = page.FindByName<Map>("FacilityMap").Pins;
+            Assert.Equal(3, pins.Count);
+            Assert.Equal(App.Facilities.Select(f => (f.Name, f.StreetAddress, f.Latititude, f.Longitude)),
+                pins.Select(p => (p.Label, p.Address, p.Position.Latitude, p.Position.Longitude)));
+            var items = page.FindByName<StackLayout>("FacilityList").Children.Cast<StackLayout>().ToList();
+            Assert.Equal(App.Facilities.Select(f => (f.Name, f.StreetAddress)),
+                items.Select(i => (((Label)i.Children[0]).Text, ((Label)i.Children[1]).Text)));
 
-            var facility = viewModel.Facilities[1];
-            viewModel.GetDirectionsCommand.Execute(facility);
+            StandInDevice.RunOnMainThread(() => ((IButtonController)items[1].Children[2]).SendClicked());
             StandInDevice.WaitIdle();
 
+            var facility = App.Facilities[1];
             Assert.Equal($"https://www.google.com/maps?saddr=My+Location&daddr={facility.Latititude},{facility.Longitude}", Launcher.OpenedUris.Last());
         }
 
