@@ -1,7 +1,6 @@
 // Stand-in for the Xamarin.Forms.Maps types the app uses (the map itself is the device's).
 using System.Collections;
 using System.Collections.Generic;
-using System.Collections.Specialized;
 
 namespace Xamarin.Forms.Maps
 {
@@ -44,23 +43,12 @@ namespace Xamarin.Forms.Maps
 
     /// <summary>
     /// Holds one pin per item of ItemsSource, made from ItemTemplate with the item as its
-    /// BindingContext, and kept in step with an INotifyCollectionChanged source.
+    /// BindingContext.
     /// </summary>
     public class Map : View
     {
         public static readonly BindableProperty ItemsSourceProperty = BindableProperty.Create(nameof(ItemsSource), typeof(IEnumerable), typeof(Map),
-            propertyChanged: (map, oldValue, newValue) =>
-            {
-                if (oldValue is INotifyCollectionChanged oldItems)
-                {
-                    oldItems.CollectionChanged -= ((Map)map).OnItemsChanged;
-                }
-                if (newValue is INotifyCollectionChanged newItems)
-                {
-                    newItems.CollectionChanged += ((Map)map).OnItemsChanged;
-                }
-                ((Map)map).ResetPins();
-            });
+            propertyChanged: (map, oldValue, newValue) => ((Map)map).ResetPins());
 
         public static readonly BindableProperty ItemTemplateProperty = BindableProperty.Create(nameof(ItemTemplate), typeof(DataTemplate), typeof(Map),
             propertyChanged: (map, oldValue, newValue) => ((Map)map).ResetPins());
@@ -86,37 +74,10 @@ namespace Xamarin.Forms.Maps
             {
                 foreach (var item in ItemsSource)
                 {
-                    Pins.Add(CreatePin(item));
+                    var pin = (Pin)ItemTemplate.CreateContent();
+                    pin.BindingContext = item;
+                    Pins.Add(pin);
                 }
-            }
-        }
-
-        private Pin CreatePin(object item)
-        {
-            var pin = (Pin)ItemTemplate.CreateContent();
-            pin.BindingContext = item;
-            return pin;
-        }
-
-        private void OnItemsChanged(object sender, NotifyCollectionChangedEventArgs e)
-        {
-            if (e.Action == NotifyCollectionChangedAction.Add && ItemTemplate != null)
-            {
-                for (var i = 0; i < e.NewItems.Count; i++)
-                {
-                    Pins.Insert(e.NewStartingIndex + i, CreatePin(e.NewItems[i]));
-                }
-            }
-            else if (e.Action == NotifyCollectionChangedAction.Remove && ItemTemplate != null)
-            {
-                for (var i = 0; i < e.OldItems.Count; i++)
-                {
-                    Pins.RemoveAt(e.OldStartingIndex);
-                }
-            }
-            else
-            {
-                ResetPins();
             }
         }
     }
