@@ -19,6 +19,7 @@ namespace Wayfinder.Droid
 		{
 			public const int galleVikMap = 2131099648;
 			public const int toggle_outdoor_indoor_mode = 2131099649;
+			public const int galleVikMapLayout = 2131099650;
 		}
 
 		public partial class Layout

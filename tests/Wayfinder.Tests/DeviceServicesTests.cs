@@ -2,6 +2,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Threading.Tasks;
 using Android;
+using com.mapsindoors.mapssdk;
 using Rg.Plugins.Popup.Services;
 using Wayfinder.Device;
 using Wayfinder.Droid;
@@ -85,19 +86,23 @@ namespace Wayfinder.Tests
         }
 
         [Fact]
-        public void MoveCameraToLocationAnimatesTheMapToTheLocationForTwoSeconds()
+        public void MoveCameraToLocationShowsTheNextLegAndAnimatesTheMapThereForTwoSeconds()
         {
             AppHost.Start();
             AppHost.GoTo("//GoogleMapsPage");
             try
             {
                 AppHost.WaitFor(() => MapsControlProvider.GoogleMap != null);
+                var mapService = DependencyService.Get<IMapUIService>();
+                mapService.ClearRoute();
+                mapService.CreateRoute(new Location { Latitude = 40.1018, Longitude = -83.0149, Floor = 1 }, new Location { Latitude = 40.1024, Longitude = -83.0158, Floor = 2 });
+                AppHost.WaitFor(() => MPDirectionsRenderer.Last?.Route != null);
                 var location = new Location { Latitude = 41.8781, Longitude = -87.6298, Floor = 2, HeadingInDegrees = 90 };
 
-                // No MapsIndoors route exists on the stand-in, so rendering the next leg draws nothing.
                 StandInDevice.RunOnMainThread(() => DependencyService.Get<INavigateService>().MoveCameraToLocation(location, true));
 
                 var map = MapsControlProvider.GoogleMap;
+                Assert.Equal(1, MPDirectionsRenderer.Last.LegIndex);
                 Assert.Equal(41.8781, map.CameraPosition.Target.Latitude);
                 Assert.Equal(-87.6298, map.CameraPosition.Target.Longitude);
                 Assert.Equal(90, map.CameraPosition.Bearing);

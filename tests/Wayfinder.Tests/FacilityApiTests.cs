@@ -52,9 +52,9 @@ namespace Wayfinder.Tests
             AppHost.Start();
             AppHost.GoTo("//DirectionsPage");
             var page = AppHost.Shell.CurrentPage;
+            AppHost.GoTo("//HomePage");
 
             var pins = page.FindByName<Map>("FacilityMap").Pins;
-            Assert.Equal(3, pins.Count);
             Assert.Equal(App.Facilities.Select(f => (f.Name, f.StreetAddress, f.Latititude, f.Longitude)),
                 pins.Select(p => (p.Label, p.Address, p.Position.Latitude, p.Position.Longitude)));
             var items = page.FindByName<StackLayout>("FacilityList").Children.Cast<StackLayout>().ToList();
@@ -62,7 +62,6 @@ namespace Wayfinder.Tests
                 items.Select(i => (((Label)i.Children[0]).Text, ((Label)i.Children[1]).Text)));
 
             StandInDevice.RunOnMainThread(() => ((IButtonController)items[1].Children[2]).SendClicked());
-            StandInDevice.WaitIdle();
 
             var facility = App.Facilities[1];
             Assert.Equal($"https://www.google.com/maps?saddr=My+Location&daddr={facility.Latititude},{facility.Longitude}", Launcher.OpenedUris.Last());

@@ -5,7 +5,8 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using Android;
 using Android.Gms.Maps;
-using LormeNix;
+using com.mapsindoors.mapssdk;
+using Java.Interop;
 using Newtonsoft.Json;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
@@ -14,8 +15,6 @@ using Wayfinder.Droid;
 using Wayfinder.Droid.CustomRenderer;
 using Wayfinder.Droid.Provider;
 using Wayfinder.Droid.Services;
-using Wayfinder.EventHandlers;
-using Wayfinder.Interfaces;
 using Wayfinder.Models;
 using Wayfinder.ViewModels;
 using Wayfinder.Views;
@@ -26,7 +25,6 @@ using Xunit;
 using ZXing;
 using ZXing.Common;
 using ZXing.Net.Mobile.Forms;
-using Location = UniversalBeacon.Library.Core.Entities.Location;
 
 namespace Wayfinder.Tests
 {
@@ -71,14 +69,28 @@ namespace Wayfinder.Tests
         }
 
         [Fact]
-        public void ShowingTheMapPageRendersTheMapAndShowsLoadingOnlyWhenNoOtherPopupIsOpen()
+        public void TheMapPageShowsLoadingUntilTheMapIsReadyThenAsksForTheStartPoint()
         {
-            AppHost.GoTo("//GoogleMapsPage");
+            var shown = new List<Page>();
+            EventHandler appearing = (sender, e) => shown.Add((Page)sender);
+            App.LoadingPopUp.Appearing += appearing;
+            App.QrBox.Appearing += appearing;
+            try
+            {
+                // A new activity renders the map page afresh, so its map gets ready once more.
+                AppHost.Launch(AppHost.ApiAddress);
+                AppHost.GoTo("//GoogleMapsPage");
+            }
+            finally
+            {
+                App.LoadingPopUp.Appearing -= appearing;
+                App.QrBox.Appearing -= appearing;
+            }
 
             var fragment = (MapFragment)MainActivity.Activity.FragmentManager.FindFragmentById(Resource.Id.galleVikMap);
-            Assert.NotNull(GalleVikCustomRenderer.MapControlProvider);
             Assert.Same(fragment.Map, MapsControlProvider.GoogleMap);
-            Assert.Equal(new PopupPage[] { App.LoadingPopUp }, Popups);
+            Assert.Equal(new Page[] { App.LoadingPopUp, App.QrBox }, shown);
+            Assert.Equal(new PopupPage[] { App.QrBox }, Popups);
 
             PopAll();
             AppHost.GoTo("//HomePage");
@@ -89,73 +101,46 @@ namespace Wayfinder.Tests
         }
 
         [Fact]
-        public void NavigationModeAddsExitOnceAndNoNextLegButtonWithoutARoute()
+        public void ScanningAQrCodeStartsThereAndSwitchesToTheFacilityOfItsBuilding()
         {
-            GoogleMapsPage.NavigationModeEnabled = true;
+            AppHost.GoTo("//GoogleMapsPage");
+            var tracked = TrackingRecords().Count;
 
-            StandInDevice.RunOnMainThread(() =>
+            ScanMapLink("12-34");
+
+            var start = App.QRLocationModel;
+            var camera = MapsControlProvider.GoogleMap.CameraPosition.Target;
+            Assert.Equal((40.1018, -83.0149, 1), (start.Latitude, start.Longitude, start.Floor));
+            Assert.Equal((40.1018, -83.0149), (camera.Latitude, camera.Longitude));
+            Assert.Equal(new PopupPage[] { App.MapSearchBox }, Popups);
+            Assert.Equal(Northgate, App.FacilityPreference);
+
+            ScanMapLink("5678");
+
+            Assert.Equal("Millbrook Outpatient Pavilion", App.FacilityPreference);
+
+            ScanMapLink("9999");
+
+            Assert.Equal(new PopupPage[] { App.InvalidQRName }, Popups);
+            var scans = new[]
             {
-                GoogleMapsPage.CreateNavigationExitButton();
-                GoogleMapsPage.CreateNavigationExitButton();
-                GoogleMapsPage.CreateRenderNextLegButton();
-            });
-
-            Assert.Null(MapsControlProvider.currentRoute);
-            Assert.Equal(new[] { GoogleMapsPage.Item }, ToolbarItems);
+                ("https://link.hospital.example/maps/1234", true),
+                ("https://link.hospital.example/maps/5678", true),
+                ("https://link.hospital.example/maps/9999", false)
+            };
+            AppHost.WaitFor(() => !scans.Except(TrackingRecords().Skip(tracked).Select(r => (r.FullUrl, r.IsValidCode))).Any());
         }
 
         [Fact]
-        public void ExitLeavesNavigationModeAndRemovesBothButtons()
+        public void AnyOtherCodeIsTrackedAsInvalidAndTryAgainShowsTheScannerOnce()
         {
-            GoogleMapsPage.NavigationModeEnabled = true;
-            App.NavigatingToBuildingName = Northgate;
-            StandInDevice.RunOnMainThread(() =>
-            {
-                GoogleMapsPage.CreateNavigationExitButton();
-                ToolbarItems.Add(GoogleMapsPage.RenderButton);
-            });
-
-            StandInDevice.RunOnMainThread(() => ((IMenuItemController)GoogleMapsPage.Item).Activate());
-
-            Assert.False(GoogleMapsPage.NavigationModeEnabled);
-            Assert.Null(App.NavigatingToBuildingName);
-            Assert.Empty(ToolbarItems);
-        }
-
-        [Fact]
-        public void ScanningAMapLinkAsksForItsQrCodeAndAnyOtherCodeIsShownAndTrackedAsInvalid()
-        {
-            var mapService = DependencyService.Get<IMapUIService>();
-            var recorder = new RecordingMapUIService();
-            DependencyService.RegisterSingleton<IMapUIService>(recorder);
-            try
-            {
-                Show(App.QrBox);
-                Scan("https://link.wvumedicine.org/maps/12-34");
-
-                Assert.Equal(new[] { "QR Code 1234" }, recorder.SearchedQrNames);
-
-                PopAll();
-                Show(App.QrBox);
-                var otherCode = "https://example.org/parking/" + Guid.NewGuid();
-                Scan(otherCode);
-
-                Assert.Equal("Invalid QR Code. Click below to try again.", App.QrBox.FindByName<Label>("PleaseScan").Text);
-                Assert.True(App.QrBox.FindByName<Button>("TryAgainButton").IsVisible);
-                Assert.Single(recorder.SearchedQrNames);
-                AppHost.WaitFor(() => TrackingRecords().Any(r => r.FullUrl == otherCode && !r.IsValidCode));
-            }
-            finally
-            {
-                DependencyService.RegisterSingleton(mapService);
-            }
-        }
-
-        [Fact]
-        public void TryAgainShowsTheScannerOnce()
-        {
+            var otherCode = "https://example.org/parking/" + Guid.NewGuid();
             Show(App.QrBox);
-            Scan("https://example.org/parking/1");
+            Scan(otherCode);
+
+            Assert.Equal("Invalid QR Code. Click below to try again.", App.QrBox.FindByName<Label>("PleaseScan").Text);
+            AppHost.WaitFor(() => TrackingRecords().Any(r => r.FullUrl == otherCode && !r.IsValidCode));
+
             Click(App.QrBox.FindByName<Button>("TryAgainButton"));
 
             AssertScannerShownOnce();
@@ -248,42 +233,55 @@ namespace Wayfinder.Tests
         }
 
         [Fact]
-        public void SearchResultsAreShownAndChoosingOneStartsNavigationToItsBuilding()
+        public void SearchingListsTheFacilitysMatchingPlacesFromTheStartFloorFirst()
         {
-            var mapService = (MapUIService)DependencyService.Get<IMapUIService>();
-            var results = App.MapSearchBox.FindByName<CollectionView>("MySearchResults");
-            SearchResultsReceivedEventArgs received = null;
-            EventHandler capture = (sender, e) => received = (SearchResultsReceivedEventArgs)e;
-            mapService.SearchResultsReceived += capture;
-            try
-            {
-                StandInDevice.RunOnMainThread(() => results.IsVisible = false);
+            AppHost.GoTo("//GoogleMapsPage");
+            ScanMapLink("1234");
 
-                mapService.OnLocationsReady(new List<MPLocation>(), null);
+            var results = Search("o");
 
-                AppHost.WaitFor(() => results.IsVisible);
-                Assert.Same(received.SearchResults, results.ItemsSource);
-            }
-            finally
-            {
-                mapService.SearchResultsReceived -= capture;
-            }
+            Assert.Equal(new[] { "Gift Shop", "Main Tower Elevator", "Cardiology Clinic", "Radiology", "Oncology Clinic" }, results.Select(r => r.Name));
+            Assert.All(results, r => Assert.Equal(Northgate, r.Building));
+        }
 
-            App.QRLocationModel = new QRLocationModel(40.1018, -83.0149, 1);
-            Show(App.MapSearchBox);
-            var choice = new SearchResult
-            {
-                Name = "Radiology",
-                Building = Northgate,
-                Location = new Location { Latitude = 40.1021, Longitude = -83.0154, Floor = 2 }
-            };
+        [Fact]
+        public void ARouteToAnotherFloorShowsItsFirstLegAndNextGoesOnFromTheElevator()
+        {
+            AppHost.GoTo("//GoogleMapsPage");
+            ScanMapLink("1234");
 
-            StandInDevice.RunOnMainThread(() => results.SelectedItem = choice);
+            Choose(Search("Radiology").Single());
 
+            var drawing = MPDirectionsRenderer.Last;
             Assert.True(GoogleMapsPage.NavigationModeEnabled);
-            Assert.Equal(Northgate, App.NavigatingToBuildingName);
-            Assert.Empty(Popups);
+            Assert.Equal(new[] { GoogleMapsPage.Item, GoogleMapsPage.RenderButton }, ToolbarItems);
+            Assert.Same(JavaVM.ToJava(MapsControlProvider.currentRoute.Handle), drawing.Route);
+            Assert.Equal((2, 0), (drawing.Route.getLegs().Count, drawing.LegIndex));
+
+            Click(GoogleMapsPage.RenderButton);
+
+            var camera = MapsControlProvider.GoogleMap.CameraPosition.Target;
+            Assert.Equal((40.1020, -83.0152), (camera.Latitude, camera.Longitude));
             Assert.Equal(new[] { GoogleMapsPage.Item }, ToolbarItems);
+        }
+
+        [Fact]
+        public void ARouteOnTheStartFloorHasOneLegAndExitClearsIt()
+        {
+            AppHost.GoTo("//GoogleMapsPage");
+            ScanMapLink("1234");
+
+            Choose(Search("Cardiology").Single());
+
+            var drawing = MPDirectionsRenderer.Last;
+            Assert.Single(drawing.Route.getLegs());
+            Assert.Equal(new[] { GoogleMapsPage.Item }, ToolbarItems);
+
+            Click(GoogleMapsPage.Item);
+
+            Assert.Null(drawing.Route);
+            Assert.False(GoogleMapsPage.NavigationModeEnabled);
+            Assert.Empty(ToolbarItems);
         }
 
         [Theory]
@@ -308,6 +306,39 @@ namespace Wayfinder.Tests
         private static void Click(Button button)
         {
             StandInDevice.RunOnMainThread(() => ((IButtonController)button).SendClicked());
+        }
+
+        private static void Click(ToolbarItem item)
+        {
+            StandInDevice.RunOnMainThread(() => ((IMenuItemController)item).Activate());
+        }
+
+        private static void ScanMapLink(string digits)
+        {
+            PopAll();
+            Show(App.QrBox);
+            Scan("https://link.wvumedicine.org/maps/" + digits);
+        }
+
+        private static List<SearchResult> Search(string text)
+        {
+            var entry = App.MapSearchBox.FindByName<Entry>("SearchEntry");
+            var results = App.MapSearchBox.FindByName<CollectionView>("MySearchResults");
+            var shown = results.ItemsSource;
+
+            StandInDevice.RunOnMainThread(() =>
+            {
+                entry.Text = text;
+                ((IEntryController)entry).SendCompleted();
+            });
+
+            AppHost.WaitFor(() => results.ItemsSource != shown && results.IsVisible);
+            return ((List<SearchResult>)results.ItemsSource).ToList();
+        }
+
+        private static void Choose(SearchResult result)
+        {
+            StandInDevice.RunOnMainThread(() => App.MapSearchBox.FindByName<CollectionView>("MySearchResults").SelectedItem = result);
         }
 
         private static void AssertScannerShownOnce()
@@ -343,59 +374,6 @@ namespace Wayfinder.Tests
             {
                 var json = client.GetStringAsync(AppHost.ApiAddress + "AddQRTrackingData").Result;
                 return JsonConvert.DeserializeObject<List<QRTrackingModel>>(json);
-            }
-        }
-
-        private class RecordingMapUIService : IMapUIService
-        {
-            public List<string> SearchedQrNames { get; } = new List<string>();
-
-            public event EventHandler SearchResultsReceived
-            {
-                add { }
-                remove { }
-            }
-
-            public void SearchQRNumber(string name)
-            {
-                SearchedQrNames.Add(name);
-            }
-
-            public void CreateRoute(Location start, Location end)
-            {
-            }
-
-            public void SearchLocations(string searchText, Location location, int floor)
-            {
-            }
-
-            public void AnimateCamera(Location locationToAnimateTo, bool updateHeading = false, int AnimateTimeInMilliseconds = 200)
-            {
-            }
-
-            public void ClearRoute()
-            {
-            }
-
-            public void HideRoute()
-            {
-            }
-
-            public void SetMapApiKey(string apiKey)
-            {
-            }
-
-            public void RenderNextLegOfRouteButtonClick(Location location, bool name)
-            {
-            }
-
-            public bool ShouldRenderButtonAppear()
-            {
-                return false;
-            }
-
-            public void ClearQRPOI()
-            {
             }
         }
     }

@@ -1,5 +1,7 @@
+using System.Linq;
 using Android.Gms.Maps;
 using LormeNix;
+using Rg.Plugins.Popup.Services;
 using UniversalBeacon.Library.Core.Entities;
 using Wayfinder.Helpers;
 
@@ -23,13 +25,23 @@ namespace Wayfinder.Droid.Provider
             _mapFragment = mapFragment;
         }
 
-        public void OnMapReady(GoogleMap googleMap)
+        /// <summary>
+        /// Once the map is ready, the loading popup gives way to the scanner that asks for the start
+        /// point.
+        /// </summary>
+        public async void OnMapReady(GoogleMap googleMap)
         {
             try
             {
                 GoogleMap = googleMap;
                 MapControl = new MapControl(MyAppContext.AppContext);
                 MapControl.SetGoogleMap(googleMap, _mapFragment.View);
+
+                if (PopupNavigation.Instance.PopupStack.Contains(App.LoadingPopUp))
+                {
+                    await PopupNavigation.Instance.RemovePageAsync(App.LoadingPopUp);
+                    await PopupNavigation.Instance.PushAsync(App.QrBox);
+                }
             }
             catch (System.Exception ex)
             {

@@ -116,11 +116,12 @@ namespace Wayfinder.Droid.Services
                     isValid = true;
 
                     // Any open popups, such as the scanner prompt, are closed after a successful
-                    // scan.
+                    // scan, and the search box opens from the start point.
                     if (PopupNavigation.Instance.PopupStack.Count > 0)
                     {
                         await PopupNavigation.Instance.PopAllAsync();
                     }
+                    await PopupNavigation.Instance.PushAsync(App.MapSearchBox);
                 }
                 else
                 {
@@ -253,7 +254,7 @@ namespace Wayfinder.Droid.Services
                     {
                         Latitude = mpLocation.LatLng.Latitude,
                         Longitude = mpLocation.LatLng.Longitude,
-                        Floor = mpLocation.Floor
+                        Floor = mpLocation.Floor / 10
                     };
 
                     searchLocation.Categories = mpLocation.GetCategories()?.ToList();

@@ -32,9 +32,15 @@ namespace Rg.Plugins.Popup.Services
             return RemovePageAsync(_popupStack[_popupStack.Count - 1], animate);
         }
 
+        // An animated close takes time, as the package's animation does: the caller resumes later, on
+        // its own thread.
         public async Task RemovePageAsync(PopupPage page, bool animate = true)
         {
             await page.DisappearingAnimationBeginAsync();
+            if (animate)
+            {
+                await Task.Yield();
+            }
             _popupStack.Remove(page);
             page.SendDisappearing();
         }

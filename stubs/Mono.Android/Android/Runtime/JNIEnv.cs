@@ -1,6 +1,8 @@
-// Stand-in for Mono.Android's Android.Runtime.JNIEnv: no JVM behind it; every call returns a default.
+// Stand-in for Mono.Android's Android.Runtime.JNIEnv: strings and new callable wrappers pass through the
+// stand-in JVM (Java.Interop.JavaVM); every other call returns a default.
 using System;
 using System.Collections.Generic;
+using Java.Interop;
 
 namespace Android.Runtime
 {
@@ -45,9 +47,10 @@ namespace Android.Runtime
             return IntPtr.Zero;
         }
 
+        // The Java half of a managed listener implementor: a new object whose peer is the implementor.
         public static IntPtr StartCreateInstance(string jniClassName, string signature, params JValue[] parameters)
         {
-            return IntPtr.Zero;
+            return JavaVM.NewHandle();
         }
 
         public static IntPtr StartCreateInstance(Type type, string signature, params JValue[] parameters)
@@ -99,12 +102,12 @@ namespace Android.Runtime
 
         public static string GetString(IntPtr value, JniHandleOwnership transfer)
         {
-            return null;
+            return JavaVM.ToJava(value)?.ToString();
         }
 
         public static IntPtr NewString(string text)
         {
-            return IntPtr.Zero;
+            return JavaVM.ToHandle(text);
         }
 
         public static IntPtr ToLocalJniHandle(IJavaObject value)

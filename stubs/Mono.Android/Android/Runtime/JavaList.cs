@@ -1,7 +1,10 @@
-// Stand-in for Mono.Android's Android.Runtime.JavaList: a java.util.List wrapper; no JVM behind it, a zero handle gives null.
+// Stand-in for Mono.Android's Android.Runtime.JavaList: a java.util.List of the stand-in JVM
+// (Java.Interop.JavaVM), copied on each crossing; a zero handle gives null.
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
+using Java.Interop;
 
 namespace Android.Runtime
 {
@@ -32,12 +35,12 @@ namespace Android.Runtime
 
         public static new IList<T> FromJniHandle(IntPtr handle, JniHandleOwnership transfer)
         {
-            return null;
+            return (JavaVM.ToJava(handle) as IList)?.Cast<object>().Select(JavaVM.FromJava<T>).ToList();
         }
 
         public static IntPtr ToLocalJniHandle(IList<T> items)
         {
-            return IntPtr.Zero;
+            return items == null ? IntPtr.Zero : JavaVM.ToHandle(items.Select(i => i is Java.Lang.Object peer ? JavaVM.ToJava(peer.Handle) : (object)i).ToList());
         }
     }
 }

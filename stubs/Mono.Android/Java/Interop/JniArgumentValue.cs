@@ -1,12 +1,12 @@
-// Stand-in for Java.Interop's JniArgumentValue: holds one JNI argument; no JVM behind it.
+// Stand-in for Java.Interop's JniArgumentValue: holds one JNI argument for the stand-in JVM.
 using System;
 
 namespace Java.Interop
 {
     public struct JniArgumentValue
     {
-        readonly IntPtr _l;
-        readonly double _d;
+        internal readonly IntPtr _l;
+        internal readonly double _d;
 
         public JniArgumentValue(IntPtr value)
         {

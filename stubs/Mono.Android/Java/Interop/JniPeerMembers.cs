@@ -1,4 +1,5 @@
-// Stand-in for Java.Interop's JniPeerMembers: member lookups and calls that reach no JVM and return defaults.
+// Stand-in for Java.Interop's JniPeerMembers: constructors and method calls go to the stand-in JVM
+// (JavaVM), which reaches the class that a Java library provides; fields keep returning defaults.
 using System;
 
 namespace Java.Interop
@@ -10,8 +11,8 @@ namespace Java.Interop
             JniPeerTypeName = jniPeerTypeName;
             ManagedPeerType = managedPeerType;
             JniPeerType = new JniType(jniPeerTypeName);
-            InstanceMethods = new JniInstanceMethods();
-            StaticMethods = new JniStaticMethods();
+            InstanceMethods = new JniInstanceMethods(this);
+            StaticMethods = new JniStaticMethods(this);
             InstanceFields = new JniInstanceFields();
             StaticFields = new JniStaticFields();
         }
@@ -32,9 +33,16 @@ namespace Java.Interop
 
         public sealed class JniInstanceMethods
         {
+            readonly JniPeerMembers _members;
+
+            internal JniInstanceMethods(JniPeerMembers members)
+            {
+                _members = members;
+            }
+
             public unsafe JniObjectReference StartCreateInstance(string constructorSignature, Type declaringType, JniArgumentValue* parameters)
             {
-                return default(JniObjectReference);
+                return new JniObjectReference(JavaVM.NewObject(_members, constructorSignature, parameters));
             }
 
             public unsafe void FinishCreateInstance(string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters)
@@ -43,82 +51,92 @@ namespace Java.Interop
 
             public unsafe void InvokeVirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
             {
+                JavaVM.Call(self, encodedMember, parameters);
             }
 
             public unsafe bool InvokeVirtualBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
             {
-                return false;
+                return JavaVM.Call(self, encodedMember, parameters) is bool value && value;
             }
 
             public unsafe int InvokeVirtualInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
             {
-                return 0;
+                return JavaVM.Call(self, encodedMember, parameters) is int value ? value : 0;
             }
 
             public unsafe float InvokeVirtualSingleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
             {
-                return 0;
+                return JavaVM.Call(self, encodedMember, parameters) is float value ? value : 0;
             }
 
             public unsafe double InvokeVirtualDoubleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
             {
-                return 0;
+                return JavaVM.Call(self, encodedMember, parameters) is double value ? value : 0;
             }
 
             public unsafe JniObjectReference InvokeVirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
             {
-                return default(JniObjectReference);
+                return new JniObjectReference(JavaVM.ToHandle(JavaVM.Call(self, encodedMember, parameters)));
             }
 
             public unsafe void InvokeNonvirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
             {
+                InvokeVirtualVoidMethod(encodedMember, self, parameters);
             }
 
             public unsafe bool InvokeNonvirtualBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
             {
-                return false;
+                return InvokeVirtualBooleanMethod(encodedMember, self, parameters);
             }
 
             public unsafe int InvokeNonvirtualInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
             {
-                return 0;
+                return InvokeVirtualInt32Method(encodedMember, self, parameters);
             }
 
             public unsafe float InvokeNonvirtualSingleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
             {
-                return 0;
+                return InvokeVirtualSingleMethod(encodedMember, self, parameters);
             }
 
             public unsafe JniObjectReference InvokeNonvirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
             {
-                return default(JniObjectReference);
+                return InvokeVirtualObjectMethod(encodedMember, self, parameters);
             }
         }
 
         public sealed class JniStaticMethods
         {
+            readonly JniPeerMembers _members;
+
+            internal JniStaticMethods(JniPeerMembers members)
+            {
+                _members = members;
+            }
+
             public unsafe void InvokeVoidMethod(string encodedMember, JniArgumentValue* parameters)
             {
+                JavaVM.CallStatic(_members, encodedMember, parameters);
             }
 
             public unsafe bool InvokeBooleanMethod(string encodedMember, JniArgumentValue* parameters)
             {
-                return false;
+                return JavaVM.CallStatic(_members, encodedMember, parameters) is bool value && value;
             }
 
             public unsafe int InvokeInt32Method(string encodedMember, JniArgumentValue* parameters)
             {
-                return 0;
+                return JavaVM.CallStatic(_members, encodedMember, parameters) is int value ? value : 0;
             }
 
             public unsafe double InvokeDoubleMethod(string encodedMember, JniArgumentValue* parameters)
             {
-                return 0;
+                return JavaVM.CallStatic(_members, encodedMember, parameters) is double value ? value : 0;
             }
 
             public unsafe JniObjectReference InvokeObjectMethod(string encodedMember, JniArgumentValue* parameters)
             {
-                return default(JniObjectReference);
+                return new JniObjectReference(JavaVM.ToHandle(JavaVM.CallStatic(_members, encodedMember, parameters)));
             }
         }
 

@@ -1,4 +1,5 @@
-// Stand-in for Mono.Android's Java.Lang.Object: no JVM behind it; JNI calls return defaults.
+// Stand-in for Mono.Android's Java.Lang.Object: the managed peer of a Java object of the stand-in JVM
+// (Java.Interop.JavaVM).
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -11,24 +12,35 @@ namespace Java.Lang
         static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/Object", typeof(Object));
 
         IntPtr _handle;
+        readonly bool _madeInManagedCode;
 
         public Object()
         {
+            _madeInManagedCode = true;
         }
 
         public Object(IntPtr handle, JniHandleOwnership transfer)
         {
-            _handle = handle;
+            SetHandle(handle, transfer);
         }
 
+        // An object made in managed code is a Java object of its own; it gets its handle when it first
+        // crosses JNI.
         public IntPtr Handle
         {
-            get { return _handle; }
+            get
+            {
+                if (_handle == IntPtr.Zero && _madeInManagedCode)
+                {
+                    SetHandle(JavaVM.HandleOf(this), JniHandleOwnership.DoNotTransfer);
+                }
+                return _handle;
+            }
         }
 
         public JniObjectReference PeerReference
         {
-            get { return new JniObjectReference(_handle); }
+            get { return new JniObjectReference(Handle); }
         }
 
         public virtual JniPeerMembers JniPeerMembers
@@ -49,21 +61,22 @@ namespace Java.Lang
         protected void SetHandle(IntPtr value, JniHandleOwnership transfer)
         {
             _handle = value;
+            JavaVM.SetPeer(value, this);
         }
 
         public static T GetObject<T>(IntPtr handle, JniHandleOwnership transfer) where T : class
         {
-            return null;
+            return JavaVM.GetPeer(handle, typeof(T)) as T;
         }
 
         public static T GetObject<T>(IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class
         {
-            return null;
+            return GetObject<T>(handle, transfer);
         }
 
         public static Object GetObject(IntPtr handle, JniHandleOwnership transfer, Type type)
         {
-            return null;
+            return JavaVM.GetPeer(handle, type);
         }
 
         public void Dispose()
