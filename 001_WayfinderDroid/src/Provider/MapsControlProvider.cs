@@ -81,7 +81,7 @@ namespace Wayfinder.Droid.Provider
         }
 
         /// <summary>
-        /// Removes the drawing; the route is kept, so its next leg can still be shown.
+        /// Removes the drawing; currentRoute is kept, so its legs can still be counted.
         /// </summary>
         public static void ClearRoute()
         {
