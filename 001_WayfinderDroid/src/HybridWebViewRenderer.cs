@@ -41,25 +41,24 @@ namespace Wayfinder.Droid
                 MyWebView.SetWebViewClient(new JavascriptWebViewClient($"javascript: {JavascriptFunction}"));
 
                 MyWebView.Settings.MixedContentMode = MixedContentHandling.NeverAllow;
-                MyWebView.SetWebViewClient(new WebViewClient());
                 MyWebView.Settings.SetSupportMultipleWindows(false);
                 SetNativeControl(MyWebView);
                 MyWebView.Settings.SetAppCacheEnabled(true);
                 MyWebView.Settings.SetGeolocationEnabled(true);
-                MyWebView.Settings.SetGeolocationDatabasePath("_context");
+                MyWebView.Settings.SetGeolocationDatabasePath(_context.FilesDir.Path);
                 MyWebView.Settings.JavaScriptCanOpenWindowsAutomatically = true;
-                GeolocationPermissions.Instance.Allow(JavascriptFunction);
+                GeolocationPermissions.Instance.Allow(new Uri(Element.Uri).GetLeftPart(UriPartial.Authority));
                 Control.SetLayerType(Android.Views.LayerType.Software, null);
-                if (e.OldElement != null)
-                {
-                    Control.RemoveJavascriptInterface("jsBridge");
-                    e.OldElement.Cleanup();
-                }
-                if (e.NewElement != null)
-                {
-                    Control.AddJavascriptInterface(new JSBridge(this), "jsBridge");
-                    Control.LoadUrl(Element.Uri);
-                }
+            }
+            if (e.OldElement != null)
+            {
+                Control.RemoveJavascriptInterface("jsBridge");
+                e.OldElement.Cleanup();
+            }
+            if (e.NewElement != null)
+            {
+                Control.AddJavascriptInterface(new JSBridge(this), "jsBridge");
+                Control.LoadUrl(Element.Uri);
             }
 
 

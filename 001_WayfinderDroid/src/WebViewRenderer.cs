@@ -46,24 +46,24 @@ namespace Wayfinder.Droid
                 MyWebView.Settings.SetSupportMultipleWindows(true);
                 SetNativeControl(MyWebView);
                 MyWebView.Settings.SetSupportMultipleWindows(true);
-                MyWebView.Settings.SetGeolocationDatabasePath("_context");
+                MyWebView.Settings.SetGeolocationDatabasePath(_context.FilesDir.Path);
                 MyWebView.Settings.SetGeolocationEnabled(true);
                 MyWebView.Settings.JavaScriptCanOpenWindowsAutomatically = true;
                 GeolocationPermissions.Instance.Allow(JavascriptFunction);
-                MyWebView.SetWebViewClient(new CustomWebViewClient());
+                MyWebView.SetWebViewClient(new CustomWebViewClient($"javascript: {JavascriptFunction}"));
                 MyWebView.SetWebChromeClient(new CustomChromeClient(MyWebView.Context));
                 Control.SetLayerType(Android.Views.LayerType.Software, null);
-                if (e.OldElement != null)
-                {
-                    Control.RemoveJavascriptInterface("jsBridgeNew");
-                    e.OldElement.Cleanup();
-                }
-                if (e.NewElement != null)
-                {
-                    Control.AddJavascriptInterface(new JSBridgeNew(this), "jsBridge");
-                    string uri = Element.Uri.ToString();
-                    Control.LoadUrl(uri);
-                }
+            }
+            if (e.OldElement != null)
+            {
+                Control.RemoveJavascriptInterface("jsBridge");
+                e.OldElement.Cleanup();
+            }
+            if (e.NewElement != null)
+            {
+                Control.AddJavascriptInterface(new JSBridgeNew(this), "jsBridge");
+                string uri = Element.Uri.ToString();
+                Control.LoadUrl(uri);
             }
 
         }
@@ -76,8 +76,12 @@ namespace Wayfinder.Droid
             }
         }
 
-        public class CustomWebViewClient : WebViewClient
+        public class CustomWebViewClient : JavascriptWebViewClientNew
         {
+            public CustomWebViewClient(string javascript) : base(javascript)
+            {
+            }
+
             public override bool ShouldOverrideUrlLoading(Android.Webkit.WebView view, string url)
             {
                 if (url != null)

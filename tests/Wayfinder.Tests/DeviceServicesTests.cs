@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using Android;
@@ -58,18 +59,24 @@ namespace Wayfinder.Tests
             Assert.False(await service.LaunchAppleMaps(location));
 
             StandInDevice.InstalledPackages.Add(MapsPackage);
+            var culture = CultureInfo.CurrentCulture;
             try
             {
+                Assert.True(await service.LaunchGoogleMaps(location));
+                CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+                location.Name = "Heart & Vascular";
                 Assert.True(await service.LaunchGoogleMaps(location));
             }
             finally
             {
+                CultureInfo.CurrentCulture = culture;
                 StandInDevice.InstalledPackages.Remove(MapsPackage);
             }
 
-            var intent = StandInDevice.StartedIntents.Last();
-            Assert.Equal(MapsPackage, intent.Package);
-            Assert.Equal("http://maps.google.com/maps?daddr=41.88,-87.63 (Main Campus)", intent.Data.ToString());
+            var intents = StandInDevice.StartedIntents.TakeLast(2).ToList();
+            Assert.Equal(MapsPackage, intents[0].Package);
+            Assert.Equal("http://maps.google.com/maps?daddr=41.88,-87.63 (Main%20Campus)", intents[0].Data.ToString());
+            Assert.Equal("http://maps.google.com/maps?daddr=41.88,-87.63 (Heart%20%26%20Vascular)", intents[1].Data.ToString());
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 using System.Linq;
 using Android;
 using Android.Content;
+using Android.Webkit;
 using Rg.Plugins.Popup.Services;
 using Wayfinder.CustomRenderer.HybridWebView;
 using Wayfinder.Droid;
@@ -35,6 +36,7 @@ namespace Wayfinder.Tests
             var portal = (PortalWebView)((ContentPage)((IShellSectionController)AppHost.Shell.Items[0].Items[0]).PresentedPage).Content;
             string received = null;
 
+            AppHost.WaitFor(() => WebViewRenderer.MyWebView.EvaluatedScripts.Any(js => js.Contains("function invokeCSharpAction(data){jsBridge.invokeAction(data);}")));
             WebViewRenderer.MyWebView.CallJavascriptInterface("jsBridge", "invokeAction", "before");
             portal.RegisterAction(data => received = data);
             WebViewRenderer.MyWebView.CallJavascriptInterface("jsBridge", "invokeAction", new object[] { null });
@@ -53,9 +55,19 @@ namespace Wayfinder.Tests
 
             StandInDevice.RunOnMainThread(() => new HybridWebViewRenderer(MainActivity.Activity).SetElement(view));
             HybridWebViewRenderer.MyWebView.CallJavascriptInterface("jsBridge", "invokeAction", "hybrid");
+            try
+            {
+                HybridWebViewRenderer.MyWebView.RequestGeolocation("https://portal.health.example");
 
-            Assert.Equal("https://portal.health.example/Hybrid", HybridWebViewRenderer.MyWebView.Url);
-            Assert.Equal("hybrid", received);
+                Assert.Equal("https://portal.health.example/Hybrid", HybridWebViewRenderer.MyWebView.Url);
+                Assert.Equal("hybrid", received);
+                AppHost.WaitFor(() => HybridWebViewRenderer.MyWebView.EvaluatedScripts.Any(js => js.Contains("function invokeCSharpAction(data){jsBridge.invokeAction(data);}")));
+                Assert.True(HybridWebViewRenderer.MyWebView.GeolocationAnswers.Single().Allow);
+            }
+            finally
+            {
+                GeolocationPermissions.Instance.Clear("https://portal.health.example");
+            }
         }
 
         [Fact]

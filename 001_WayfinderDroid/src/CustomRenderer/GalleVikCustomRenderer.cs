@@ -79,6 +79,12 @@ namespace Wayfinder.Droid.CustomRenderer
                 }
 
 
+                // A detached renderer has no page to follow.
+                if (e.NewElement == null)
+                {
+                    return;
+                }
+
                 // The map view is detached when the page disappears and reattached when it
                 // appears, so the same inflated view moves between page instances.
                 e.NewElement.Appearing += NewElement_Appearing;

@@ -145,6 +145,7 @@ namespace Wayfinder.Droid.Services
             catch (System.Exception ex)
             {
                 var r = ex.Message;
+                RollbarHelper.WriteException(ex);
             }
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
@@ -29,8 +30,8 @@ namespace Wayfinder.Droid.Services
             try
             {
                 // The daddr query sets the destination and the name in parentheses labels it;
-                // coordinates are formatted with the current culture.
-                string uri = string.Format("http://maps.google.com/maps?daddr={0},{1} ({2})", location.Latitude, location.Longitude, location.Name);
+                // coordinates are formatted with the invariant culture and the name is escaped.
+                string uri = string.Format(CultureInfo.InvariantCulture, "http://maps.google.com/maps?daddr={0},{1} ({2})", location.Latitude, location.Longitude, System.Uri.EscapeDataString(location.Name ?? string.Empty));
                 Intent intent = new Intent(Intent.ActionView, Android.Net.Uri.Parse(uri));
                 // Pinned to the Google Maps package; if it is not installed, ResolveActivity
                 // returns null and false is returned instead of opening a browser.

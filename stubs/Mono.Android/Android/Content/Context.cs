@@ -18,6 +18,12 @@ namespace Android.Content
             get { return PackageManager.Device; }
         }
 
+        // The app's private files folder on the stand-in device.
+        public virtual Java.IO.File FilesDir
+        {
+            get { return new Java.IO.File(System.IO.Path.Combine(System.IO.Path.GetTempPath(), PackageName, "files")); }
+        }
+
         public virtual Context ApplicationContext
         {
             get { return Application.Context; }

@@ -16,6 +16,7 @@ namespace Android.Webkit
     {
         readonly List<string> _loadedUrls = new List<string>();
         readonly List<GeolocationAnswer> _geolocationAnswers = new List<GeolocationAnswer>();
+        readonly List<string> _evaluatedScripts = new List<string>();
         readonly Dictionary<string, Java.Lang.Object> _javascriptInterfaces = new Dictionary<string, Java.Lang.Object>();
 
         public WebView(Context context) : base(context)
@@ -30,10 +31,15 @@ namespace Android.Webkit
 
         public WebChromeClient WebChromeClient { get; private set; }
 
-        // Stand-in extras: every URL loaded, every geolocation answer given.
+        // Stand-in extras: every URL loaded, every script evaluated, every geolocation answer given.
         public IReadOnlyList<string> LoadedUrls
         {
             get { lock (_loadedUrls) { return _loadedUrls.ToArray(); } }
+        }
+
+        public IReadOnlyList<string> EvaluatedScripts
+        {
+            get { lock (_evaluatedScripts) { return _evaluatedScripts.ToArray(); } }
         }
 
         public IReadOnlyList<GeolocationAnswer> GeolocationAnswers
@@ -68,6 +74,10 @@ namespace Android.Webkit
 
         public void EvaluateJavascript(string script, IValueCallback resultCallback)
         {
+            lock (_evaluatedScripts)
+            {
+                _evaluatedScripts.Add(script);
+            }
             resultCallback?.OnReceiveValue(new Java.Lang.String("null"));
         }
 
@@ -144,12 +154,18 @@ namespace Android.Webkit
             }
         }
 
-        // Stand-in extra: the page asks for the device location. The WebChromeClient is asked on the
-        // main thread; the answer it gives through the callback is kept in GeolocationAnswers.
+        // Stand-in extra: the page asks for the device location. An origin the app allowed is
+        // answered at once; otherwise the WebChromeClient is asked on the main thread. The answer
+        // given through the callback is kept in GeolocationAnswers.
         public void RequestGeolocation(string origin)
         {
             OnMainThread(() =>
             {
+                if (GeolocationPermissions.Instance.IsAllowed(origin))
+                {
+                    new RecordingCallback(this).Invoke(origin, true, true);
+                    return;
+                }
                 WebChromeClient?.OnGeolocationPermissionsShowPrompt(origin, new RecordingCallback(this));
             });
         }
