@@ -1,7 +1,9 @@
-// Stand-in phone implementation of Xamarin.Essentials Browser: records what is opened.
+// Stand-in phone implementation of Xamarin.Essentials Browser: records what is opened; with no browser installed it throws, as the phone does.
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using Android;
+using Android.Content;
 
 namespace Xamarin.Essentials
 {
@@ -28,6 +30,10 @@ namespace Xamarin.Essentials
             }
 
             _ = new Uri(uri);
+            if (!StandInDevice.InstalledPackages.Contains(StandInDevice.BrowserPackage))
+            {
+                throw new ActivityNotFoundException("No Activity found to handle Intent { act=android.intent.action.VIEW dat=" + uri + " }");
+            }
             lock (openedUris)
             {
                 openedUris.Add(uri);

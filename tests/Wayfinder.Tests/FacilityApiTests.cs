@@ -1,12 +1,18 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Net.Http;
 using System.Threading.Tasks;
 using Android;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
 using UniversalBeacon.Library.Core.Entities;
 using Wayfinder.Services;
+using Wayfinder.Views;
 using Wayfinder.Views.Web;
 using Xamarin.Essentials;
 using Xamarin.Forms;
@@ -61,10 +67,40 @@ namespace Wayfinder.Tests
             Assert.Equal(App.Facilities.Select(f => (f.Name, f.StreetAddress)),
                 items.Select(i => (((Label)i.Children[0]).Text, ((Label)i.Children[1]).Text)));
 
-            StandInDevice.RunOnMainThread(() => ((IButtonController)items[1].Children[2]).SendClicked());
+            StandInDevice.RunOnMainThread(() =>
+            {
+                CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+                try
+                {
+                    ((IButtonController)items[1].Children[2]).SendClicked();
+                }
+                finally
+                {
+                    CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+                }
+            });
 
             var facility = App.Facilities[1];
-            Assert.Equal($"https://www.google.com/maps?saddr=My+Location&daddr={facility.Latititude},{facility.Longitude}", Launcher.OpenedUris.Last());
+            Assert.Equal(FormattableString.Invariant($"https://www.google.com/maps?saddr=My+Location&daddr={facility.Latititude},{facility.Longitude}"), Launcher.OpenedUris.Last());
+
+            var failing = WebApplication.CreateSlimBuilder();
+            failing.WebHost.UseUrls("http://127.0.0.1:" + AppHost.FreePort());
+            failing.Logging.ClearProviders();
+            using var server = failing.Build();
+            server.MapFallback(() => Results.Text("Service unavailable", statusCode: 503));
+            server.StartAsync().Wait();
+            HttpClientService.BaseAddress = server.Urls.First() + "/Wayfinder/";
+            try
+            {
+                DirectionsPage failed = null;
+                StandInDevice.RunOnMainThread(() => failed = new DirectionsPage());
+
+                Assert.Empty(failed.FindByName<StackLayout>("FacilityList").Children);
+            }
+            finally
+            {
+                HttpClientService.BaseAddress = AppHost.ApiAddress;
+            }
         }
 
         [Fact]

@@ -129,6 +129,20 @@ namespace Wayfinder.Tests
                 ("https://link.hospital.example/maps/9999", false)
             };
             AppHost.WaitFor(() => !scans.Except(TrackingRecords().Skip(tracked).Select(r => (r.FullUrl, r.IsValidCode))).Any());
+
+            var crashes = StandInDevice.UncaughtExceptions.Count;
+            Wayfinder.Services.HttpClientService.BaseAddress = "http://127.0.0.1:" + AppHost.FreePort() + "/Wayfinder/";
+            try
+            {
+                ScanMapLink("12-34");
+
+                Assert.Equal(new PopupPage[] { App.MapSearchBox }, Popups);
+                Assert.False(StandInDevice.WaitUntil(() => StandInDevice.UncaughtExceptions.Count > crashes, 2000));
+            }
+            finally
+            {
+                Wayfinder.Services.HttpClientService.BaseAddress = AppHost.ApiAddress;
+            }
         }
 
         [Fact]

@@ -109,6 +109,19 @@ namespace Wayfinder.Tests
             StandInDevice.RunOnMainThread(() => ((IButtonController)page.FindByName<Button>("ReloadButton")).SendClicked());
             Assert.Equal(opened + 2, Browser.OpenedUris.Count);
 
+            var crashes = StandInDevice.UncaughtExceptions.Count;
+            StandInDevice.InstalledPackages.Remove(StandInDevice.BrowserPackage);
+            try
+            {
+                StandInDevice.RunOnMainThread(() => ((IButtonController)page.FindByName<Button>("ReloadButton")).SendClicked());
+                StandInDevice.WaitIdle();
+            }
+            finally
+            {
+                StandInDevice.InstalledPackages.Add(StandInDevice.BrowserPackage);
+            }
+            Assert.Equal(crashes, StandInDevice.UncaughtExceptions.Count);
+
             StandInDevice.RunOnMainThread(() => PopupNavigation.Instance.PushAsync(App.SettingsPagePopUp));
             AppHost.GoTo("//UCWaitTimes");
 

@@ -115,8 +115,7 @@ namespace Wayfinder.Services
         }
 
         /// <summary>
-        /// async void: the caller cannot await it and exceptions from the post are not observed by
-        /// the caller.
+        /// async void: the caller cannot await it, so a failed post is logged here.
         /// </summary>
         public static async void CreateQRTrackingModel(string url, bool isValid)
         {
@@ -140,10 +139,17 @@ namespace Wayfinder.Services
                 Version = version
             };
 
-            // The returned bool is discarded.
-            var result = await HttpClientService.PostAsync<QRTrackingModel, bool>(
-               BaseAddress + "AddQRTrackingData", dataToPost, "application/json"
-           );
+            try
+            {
+                // The returned bool is discarded.
+                var result = await HttpClientService.PostAsync<QRTrackingModel, bool>(
+                   BaseAddress + "AddQRTrackingData", dataToPost, "application/json"
+               );
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine("***EXCEPTION: " + ex);
+            }
         }
     }
 }

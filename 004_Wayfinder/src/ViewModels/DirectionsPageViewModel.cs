@@ -93,8 +93,16 @@ namespace Wayfinder.ViewModels
             GetDirectionsCommand = new Command<Facility>(GetIndexFromButton);
 
             // Blocks the constructor until facilities load, so Facilities and MapPinCollection are
-            // filled before binding; a slow request stalls creation of the view model.
-            Task.Run(async () => await MakeApiCall()).Wait();
+            // filled before binding; a slow request stalls creation of the view model, a failed one
+            // leaves them empty.
+            try
+            {
+                Task.Run(async () => await MakeApiCall()).Wait();
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine("***EXCEPTION: " + ex);
+            }
 
             // Layout values are set on the main thread because they raise property changes bound
             // to the UI.
@@ -116,12 +124,12 @@ namespace Wayfinder.ViewModels
             if (Xamarin.Forms.Device.RuntimePlatform == "iOS")
             {
                 // daddr sets the destination, z=10 the zoom and t=s satellite view.
-                MainThread.BeginInvokeOnMainThread(async () => await Launcher.OpenAsync($"http://maps.apple.com/?daddr={facilityObj.Latititude},{facilityObj.Longitude}&z=10&t=s"));
+                MainThread.BeginInvokeOnMainThread(async () => await Launcher.OpenAsync(FormattableString.Invariant($"http://maps.apple.com/?daddr={facilityObj.Latititude},{facilityObj.Longitude}&z=10&t=s")));
             }
             else if (Xamarin.Forms.Device.RuntimePlatform == "Android")
             {
                 // saddr=My+Location asks the maps app to start from the device's current position.
-                MainThread.BeginInvokeOnMainThread(async () => await Launcher.OpenAsync($"https://www.google.com/maps?saddr=My+Location&daddr={facilityObj.Latititude},{facilityObj.Longitude}"));
+                MainThread.BeginInvokeOnMainThread(async () => await Launcher.OpenAsync(FormattableString.Invariant($"https://www.google.com/maps?saddr=My+Location&daddr={facilityObj.Latititude},{facilityObj.Longitude}")));
             }
         }
 
@@ -194,7 +202,7 @@ namespace Wayfinder.ViewModels
         async Task MakeApiCall()
         {
             // A null deserialisation leaves the collections untouched; HTTP or JSON errors
-            // propagate to the blocking constructor.
+            // propagate to the blocking constructor, which logs them.
             var facilities = JsonConvert.DeserializeObject<Facility[]>(await HttpClientService.GetFacilitiesAsync());
             if (facilities != null)
             {

@@ -35,6 +35,13 @@ namespace Wayfinder.Views
         {
             try
             {
+                // The shared toolbar items keep only the newest page's handlers.
+                if (PageInstance != null)
+                {
+                    Item.Clicked -= PageInstance.OnItemClicked;
+                    RenderButton.Clicked -= PageInstance.OnRenderClicked;
+                }
+
                 // Set before InitializeComponent so the static helpers always act on the most
                 // recently constructed page.
                 PageInstance = this;
@@ -64,7 +71,12 @@ namespace Wayfinder.Views
 
         public static async Task<PermissionStatus> CheckAndRequestLocationPermission()
         {
-            return await Permissions.CheckStatusAsync<Permissions.LocationWhenInUse>();
+            var status = await Permissions.CheckStatusAsync<Permissions.LocationWhenInUse>();
+            if (status != PermissionStatus.Granted)
+            {
+                status = await Permissions.RequestAsync<Permissions.LocationWhenInUse>();
+            }
+            return status;
         }
 
         public static async Task SetAllowBrowseMap()

@@ -67,14 +67,21 @@ namespace Wayfinder.Views
 
         private async void ReloadButton_OnClicked(object sender, EventArgs e)
         {
-            if (PopupNavigation.Instance.PopupStack.Count != 0)
+            try
             {
-                await PopupNavigation.Instance.PopAllAsync(true);
-            }
+                if (PopupNavigation.Instance.PopupStack.Count != 0)
+                {
+                    await PopupNavigation.Instance.PopAllAsync(true);
+                }
 
-            // Unlike the Appearing handler, this call is not wrapped in try/catch.
-            await Browser.OpenAsync($"https://doctors.scheduling.example/?inDRAVEREXMapp={_propetualSignOnGuid}", BrowserLaunchMode.SystemPreferred);
-            BrowserDidAppear = true;
+                // As in the Appearing handler, a failed launch is logged.
+                await Browser.OpenAsync($"https://doctors.scheduling.example/?inDRAVEREXMapp={_propetualSignOnGuid}", BrowserLaunchMode.SystemPreferred);
+                BrowserDidAppear = true;
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine(ex);
+            }
         }       
     }
 }

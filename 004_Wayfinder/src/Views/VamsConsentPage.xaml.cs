@@ -69,17 +69,23 @@ namespace Wayfinder.Views {
 
 
         /// <summary>
-        /// Reopens the same form on demand. Unlike the appearing handler, a failure here is not
-        /// caught.
+        /// Reopens the same form on demand. As in the appearing handler, a failure here is caught.
         /// </summary>
         private async void ReloadButton_OnClicked(object sender, System.EventArgs e)
         {
-            if (PopupNavigation.Instance.PopupStack.Count != 0)
+            try
             {
-                await PopupNavigation.Instance.PopAllAsync();
+                if (PopupNavigation.Instance.PopupStack.Count != 0)
+                {
+                    await PopupNavigation.Instance.PopAllAsync();
+                }
+                await Browser.OpenAsync("https://portal.health.example/CovidVamsConsent/", BrowserLaunchMode.SystemPreferred);
+                BrowserDidAppear = true;
             }
-            await Browser.OpenAsync("https://portal.health.example/CovidVamsConsent/", BrowserLaunchMode.SystemPreferred);
-            BrowserDidAppear = true;
+            catch (Exception ex)
+            {
+                Console.WriteLine(ex);
+            }
         }
     }
 }

@@ -19,7 +19,12 @@ namespace Android
         static readonly List<PostedNotification> _notifications = new List<PostedNotification>();
         static readonly Dictionary<string, NotificationChannel> _channels = new Dictionary<string, NotificationChannel>();
         static readonly List<AlertDialog> _shownDialogs = new List<AlertDialog>();
-        static readonly HashSet<string> _installedPackages = new HashSet<string>();
+        static readonly List<Exception> _uncaughtExceptions = new List<Exception>();
+
+        // The device's browser, installed from the start.
+        public const string BrowserPackage = "com.android.chrome";
+
+        static readonly HashSet<string> _installedPackages = new HashSet<string> { BrowserPackage };
 
         // The package name of the app running on the stand-in device.
         public static string AppPackageName { get; set; } = "com.hospital.wayfinder";
@@ -44,6 +49,12 @@ namespace Android
         public static IReadOnlyList<AlertDialog> ShownDialogs
         {
             get { lock (_gate) { return _shownDialogs.ToArray(); } }
+        }
+
+        // Exceptions that reached the main thread's loop uncaught; on a phone each ends the app.
+        public static IReadOnlyList<Exception> UncaughtExceptions
+        {
+            get { lock (_gate) { return _uncaughtExceptions.ToArray(); } }
         }
 
         // The packages installed on the device; a run adds to it, e.g. "com.google.android.apps.maps".
@@ -123,6 +134,14 @@ namespace Android
             lock (_gate)
             {
                 return _installedPackages.Contains(packageName);
+            }
+        }
+
+        internal static void RecordUncaughtException(Exception ex)
+        {
+            lock (_gate)
+            {
+                _uncaughtExceptions.Add(ex);
             }
         }
 

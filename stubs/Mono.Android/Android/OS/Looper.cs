@@ -78,6 +78,7 @@ namespace Android.OS
                 catch (System.Exception ex)
                 {
                     Console.WriteLine("***EXCEPTION: " + ex);
+                    StandInDevice.RecordUncaughtException(ex);
                 }
                 finally
                 {
