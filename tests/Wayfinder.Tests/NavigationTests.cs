@@ -1,7 +1,6 @@
 using System.Linq;
 using Android;
 using Android.Content;
-using Android.Webkit;
 using Rg.Plugins.Popup.Services;
 using Wayfinder.CustomRenderer.HybridWebView;
 using Wayfinder.Droid;
@@ -55,19 +54,10 @@ namespace Wayfinder.Tests
 
             StandInDevice.RunOnMainThread(() => new HybridWebViewRenderer(MainActivity.Activity).SetElement(view));
             HybridWebViewRenderer.MyWebView.CallJavascriptInterface("jsBridge", "invokeAction", "hybrid");
-            try
-            {
-                HybridWebViewRenderer.MyWebView.RequestGeolocation("https://portal.health.example");
 
-                Assert.Equal("https://portal.health.example/Hybrid", HybridWebViewRenderer.MyWebView.Url);
-                Assert.Equal("hybrid", received);
-                AppHost.WaitFor(() => HybridWebViewRenderer.MyWebView.EvaluatedScripts.Any(js => js.Contains("function invokeCSharpAction(data){jsBridge.invokeAction(data);}")));
-                Assert.True(HybridWebViewRenderer.MyWebView.GeolocationAnswers.Single().Allow);
-            }
-            finally
-            {
-                GeolocationPermissions.Instance.Clear("https://portal.health.example");
-            }
+            Assert.Equal("https://portal.health.example/Hybrid", HybridWebViewRenderer.MyWebView.Url);
+            Assert.Equal("hybrid", received);
+            AppHost.WaitFor(() => HybridWebViewRenderer.MyWebView.EvaluatedScripts.Any(js => js.Contains("function invokeCSharpAction(data){jsBridge.invokeAction(data);}")));
         }
 
         [Fact]

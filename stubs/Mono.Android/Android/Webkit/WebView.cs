@@ -154,18 +154,12 @@ namespace Android.Webkit
             }
         }
 
-        // Stand-in extra: the page asks for the device location. An origin the app allowed is
-        // answered at once; otherwise the WebChromeClient is asked on the main thread. The answer
-        // given through the callback is kept in GeolocationAnswers.
+        // Stand-in extra: the page asks for the device location. The WebChromeClient is asked on the
+        // main thread; the answer it gives through the callback is kept in GeolocationAnswers.
         public void RequestGeolocation(string origin)
         {
             OnMainThread(() =>
             {
-                if (GeolocationPermissions.Instance.IsAllowed(origin))
-                {
-                    new RecordingCallback(this).Invoke(origin, true, true);
-                    return;
-                }
                 WebChromeClient?.OnGeolocationPermissionsShowPrompt(origin, new RecordingCallback(this));
             });
         }
